@@ -34,7 +34,7 @@ namespace PellaVia
             }
         }
               
-        Utilities oNucleusUtilities = new Utilities();
+        PellaVia.Nucleus_Utilities.Utilities oNucleusUtilities = new PellaVia.Nucleus_Utilities.Utilities();
         /// <summary>
         /// Token key.
         /// </summary>
@@ -2107,7 +2107,7 @@ namespace PellaVia
             try
             {
                 sToken = oTools.sToken;
-                oNucleusUtilities.GetSchemaManageWrenchDriveCheckOutXml(ref sToken, ref oDsInput, ref sErr);
+                oNucleusUtilities.GetSchemaManageJallevelDriveCheckOutXml(ref sToken, ref oDsInput, ref sErr);
             }
             catch (Exception exp)
             {
@@ -2131,7 +2131,7 @@ namespace PellaVia
             try
             {
                 sToken = oTools.sToken;
-                oNucleusUtilities.ManageWrenchDriveCheckOutXmlAsync(sToken, oDsInput, sErr);
+                oNucleusUtilities.ManageJallevelDriveCheckOutXmlAsync(sToken, oDsInput, sErr);
             }
             catch (Exception exp)
             {

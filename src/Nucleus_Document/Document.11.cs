@@ -666,5 +666,41 @@ namespace PellaVia.Nucleus_Document {
         public void GetDocumentRevisionSeries1Async(string sToken, int iD, int[] iDocRevDetails, System.Data.DataSet roDsDocRevisionDetails, string[] rsError) {
             this.GetDocumentRevisionSeries1Async(sToken, iD, iDocRevDetails, roDsDocRevisionDetails, rsError, null);
         }
+        
+        public void GetDocumentRevisionSeries1Async(string sToken, int iD, int[] iDocRevDetails, System.Data.DataSet roDsDocRevisionDetails, string[] rsError, object userState) {
+            if ((this.GetDocumentRevisionSeries1OperationCompleted == null)) {
+                this.GetDocumentRevisionSeries1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDocumentRevisionSeries1OperationCompleted);
+            }
+            this.InvokeAsync("GetDocumentRevisionSeries1", new object[] {
+                        sToken,
+                        iD,
+                        iDocRevDetails,
+                        roDsDocRevisionDetails,
+                        rsError}, this.GetDocumentRevisionSeries1OperationCompleted, userState);
+        }
+        
+        private void OnGetDocumentRevisionSeries1OperationCompleted(object arg) {
+            if ((this.GetDocumentRevisionSeries1Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetDocumentRevisionSeries1Completed(this, new GetDocumentRevisionSeries1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -14,34 +14,11 @@ namespace PellaVia.Nucleus_Document {
         /// </summary>
         private System.Threading.SendOrPostCallback GetMailTrackingDetailsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CheckOrCopyFileOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ManageWrenchDriveDocumentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSchemaCommentConsolidationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CommentConsolidationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSchemaReviewedCommentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ProcessReviewedCommentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSchemaDocumentSearchOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SearchDocumentOperationCompleted;
         /// <summary>
         /// SearchDocument_temp keeps a separate callback, so its completions raise only
         /// SearchDocument_tempCompleted and never SearchDocumentCompleted.
         /// </summary>
         private System.Threading.SendOrPostCallback SearchDocument_tempOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetDocumentTemplatesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CanUserDoThisOperationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCorrespondenceHierarchyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetDocumentListOperationCompleted;
         
         /// <summary>
         /// Forwards the completion of the ReadXrefsUsingCadlib call to its event, and only when a

@@ -7,36 +7,6 @@ namespace PellaVia.Nucleus_Document {
     
     public partial class Document : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback CopyOutOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSchemaLinkCorrespondenceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LinkCorrespondenceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidateLinkCorrespondenceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidateAddDocumentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSchemaNotificationForCorrespondenceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CreateNotificationForCorrespondenceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSchemaUpdateDocumentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSchemaManageCorrespondenceReadStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateDocumentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSchemaBulkUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback BulkUpdateDocumentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetUsageInformationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetDocumentDetails1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetFileReplicationDetailsOperationCompleted;
-        
         /// <summary>
         /// Starts CopyOut without blocking. The outputs come back only through the CopyOutCompleted
         /// event arguments, never through these parameters.

@@ -15,8 +15,6 @@ namespace PellaVia.Nucleus_Document {
         
         private System.Threading.SendOrPostCallback ReadXrefsUsingCadlibOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetMailTrackingDetailsOperationCompleted;
-        
         private System.Threading.SendOrPostCallback CheckOrCopyFileOperationCompleted;
         
         private System.Threading.SendOrPostCallback ManageWrenchDriveDocumentOperationCompleted;
@@ -32,8 +30,6 @@ namespace PellaVia.Nucleus_Document {
         private System.Threading.SendOrPostCallback GetSchemaDocumentSearchOperationCompleted;
         
         private System.Threading.SendOrPostCallback SearchDocumentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SearchDocument_tempOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetDocumentTemplatesOperationCompleted;
         
@@ -685,5 +681,33 @@ namespace PellaVia.Nucleus_Document {
                         oDsXrefDetails,
                         rsError}, this.ReadXrefsUsingCadlibOperationCompleted, userState);
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public enum Objects {
+        
+        DOCUMENT,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public enum PropertyType {
+        
+        REVISION,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public enum ModificationType {
+        
+        ADD,
+        
+        UPDATE,
+        
+        DELETE,
     }
 }

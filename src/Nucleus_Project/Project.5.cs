@@ -6,10 +6,6 @@ namespace PellaVia.Nucleus_Project {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ProjectSoap", Namespace="http://www.elvinor.com/")]
     public partial class Project : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void BulkImportAreaAsync(string sToken, System.Data.DataSet oDsInput, string[] rsError) {
             this.BulkImportAreaAsync(sToken, oDsInput, rsError, null);

@@ -586,5 +586,40 @@ namespace PellaVia.Nucleus_Utilities {
         public void GetViewUsageInfoAsync(string sToken, int iViewID, System.Data.DataSet oDsViewDetails, string[] rsError) {
             this.GetViewUsageInfoAsync(sToken, iViewID, oDsViewDetails, rsError, null);
         }
+        
+        public void GetViewUsageInfoAsync(string sToken, int iViewID, System.Data.DataSet oDsViewDetails, string[] rsError, object userState) {
+            if ((this.GetViewUsageInfoOperationCompleted == null)) {
+                this.GetViewUsageInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetViewUsageInfoOperationCompleted);
+            }
+            this.InvokeAsync("GetViewUsageInfo", new object[] {
+                        sToken,
+                        iViewID,
+                        oDsViewDetails,
+                        rsError}, this.GetViewUsageInfoOperationCompleted, userState);
+        }
+        
+        private void OnGetViewUsageInfoOperationCompleted(object arg) {
+            if ((this.GetViewUsageInfoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetViewUsageInfoCompleted(this, new GetViewUsageInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -81,9 +81,9 @@ namespace PellaVia.Nucleus_Utilities {
         
         private System.Threading.SendOrPostCallback ApplyWindowsSecurityToDirectoryOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetSchemaManageWrenchDriveCheckOutXmlOperationCompleted;
+        private System.Threading.SendOrPostCallback GetSchemaManageJallevelDriveCheckOutXmlOperationCompleted;
         
-        private System.Threading.SendOrPostCallback ManageWrenchDriveCheckOutXmlOperationCompleted;
+        private System.Threading.SendOrPostCallback ManageJallevelDriveCheckOutXmlOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetNextIDOperationCompleted;
         
@@ -308,9 +308,9 @@ namespace PellaVia.Nucleus_Utilities {
         
         public event ApplyWindowsSecurityToDirectoryCompletedEventHandler ApplyWindowsSecurityToDirectoryCompleted;
         
-        public event GetSchemaManageWrenchDriveCheckOutXmlCompletedEventHandler GetSchemaManageWrenchDriveCheckOutXmlCompleted;
+        public event GetSchemaManageJallevelDriveCheckOutXmlCompletedEventHandler GetSchemaManageJallevelDriveCheckOutXmlCompleted;
         
-        public event ManageWrenchDriveCheckOutXmlCompletedEventHandler ManageWrenchDriveCheckOutXmlCompleted;
+        public event ManageJallevelDriveCheckOutXmlCompletedEventHandler ManageJallevelDriveCheckOutXmlCompleted;
         
         public event GetNextIDCompletedEventHandler GetNextIDCompleted;
         

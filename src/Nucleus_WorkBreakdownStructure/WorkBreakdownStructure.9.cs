@@ -642,5 +642,185 @@ namespace PellaVia.Nucleus_WorkBreakdownStructure {
                 this.ProcessTaskRuleDateCriteriaCompleted(this, new ProcessTaskRuleDateCriteriaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/GetSchemaProcessTaskRuleDateCriteria", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int GetSchemaProcessTaskRuleDateCriteria(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
+            object[] results = this.Invoke("GetSchemaProcessTaskRuleDateCriteria", new object[] {
+                        sToken,
+                        roDsSchema,
+                        rsError});
+            sToken = ((string)(results[1]));
+            roDsSchema = ((System.Data.DataSet)(results[2]));
+            rsError = ((string[])(results[3]));
+            return ((int)(results[0]));
+        }
+        
+        public void GetSchemaProcessTaskRuleDateCriteriaAsync(string sToken, System.Data.DataSet roDsSchema, string[] rsError) {
+            this.GetSchemaProcessTaskRuleDateCriteriaAsync(sToken, roDsSchema, rsError, null);
+        }
+        
+        public void GetSchemaProcessTaskRuleDateCriteriaAsync(string sToken, System.Data.DataSet roDsSchema, string[] rsError, object userState) {
+            if ((this.GetSchemaProcessTaskRuleDateCriteriaOperationCompleted == null)) {
+                this.GetSchemaProcessTaskRuleDateCriteriaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSchemaProcessTaskRuleDateCriteriaOperationCompleted);
+            }
+            this.InvokeAsync("GetSchemaProcessTaskRuleDateCriteria", new object[] {
+                        sToken,
+                        roDsSchema,
+                        rsError}, this.GetSchemaProcessTaskRuleDateCriteriaOperationCompleted, userState);
+        }
+        
+        private void OnGetSchemaProcessTaskRuleDateCriteriaOperationCompleted(object arg) {
+            if ((this.GetSchemaProcessTaskRuleDateCriteriaCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSchemaProcessTaskRuleDateCriteriaCompleted(this, new GetSchemaProcessTaskRuleDateCriteriaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/UpdateWBSActualPercentage", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int UpdateWBSActualPercentage(ref string sToken, int iWBSId, ref string[] rsError) {
+            object[] results = this.Invoke("UpdateWBSActualPercentage", new object[] {
+                        sToken,
+                        iWBSId,
+                        rsError});
+            sToken = ((string)(results[1]));
+            rsError = ((string[])(results[2]));
+            return ((int)(results[0]));
+        }
+        
+        public void UpdateWBSActualPercentageAsync(string sToken, int iWBSId, string[] rsError) {
+            this.UpdateWBSActualPercentageAsync(sToken, iWBSId, rsError, null);
+        }
+        
+        public void UpdateWBSActualPercentageAsync(string sToken, int iWBSId, string[] rsError, object userState) {
+            if ((this.UpdateWBSActualPercentageOperationCompleted == null)) {
+                this.UpdateWBSActualPercentageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateWBSActualPercentageOperationCompleted);
+            }
+            this.InvokeAsync("UpdateWBSActualPercentage", new object[] {
+                        sToken,
+                        iWBSId,
+                        rsError}, this.UpdateWBSActualPercentageOperationCompleted, userState);
+        }
+        
+        private void OnUpdateWBSActualPercentageOperationCompleted(object arg) {
+            if ((this.UpdateWBSActualPercentageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateWBSActualPercentageCompleted(this, new UpdateWBSActualPercentageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/CalculateCustomerWeightage", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int CalculateCustomerWeightage(ref string sToken, int iWBSId, ref string[] rsError) {
+            object[] results = this.Invoke("CalculateCustomerWeightage", new object[] {
+                        sToken,
+                        iWBSId,
+                        rsError});
+            sToken = ((string)(results[1]));
+            rsError = ((string[])(results[2]));
+            return ((int)(results[0]));
+        }
+        
+        public void CalculateCustomerWeightageAsync(string sToken, int iWBSId, string[] rsError) {
+            this.CalculateCustomerWeightageAsync(sToken, iWBSId, rsError, null);
+        }
+        
+        public void CalculateCustomerWeightageAsync(string sToken, int iWBSId, string[] rsError, object userState) {
+            if ((this.CalculateCustomerWeightageOperationCompleted == null)) {
+                this.CalculateCustomerWeightageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCalculateCustomerWeightageOperationCompleted);
+            }
+            this.InvokeAsync("CalculateCustomerWeightage", new object[] {
+                        sToken,
+                        iWBSId,
+                        rsError}, this.CalculateCustomerWeightageOperationCompleted, userState);
+        }
+        
+        private void OnCalculateCustomerWeightageOperationCompleted(object arg) {
+            if ((this.CalculateCustomerWeightageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CalculateCustomerWeightageCompleted(this, new CalculateCustomerWeightageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/GetSchemaManageBetaDistribution", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int GetSchemaManageBetaDistribution(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
+            object[] results = this.Invoke("GetSchemaManageBetaDistribution", new object[] {
+                        sToken,
+                        roDsSchema,
+                        rsError});
+            sToken = ((string)(results[1]));
+            roDsSchema = ((System.Data.DataSet)(results[2]));
+            rsError = ((string[])(results[3]));
+            return ((int)(results[0]));
+        }
+        
+        public void GetSchemaManageBetaDistributionAsync(string sToken, System.Data.DataSet roDsSchema, string[] rsError) {
+            this.GetSchemaManageBetaDistributionAsync(sToken, roDsSchema, rsError, null);
+        }
+        
+        public void GetSchemaManageBetaDistributionAsync(string sToken, System.Data.DataSet roDsSchema, string[] rsError, object userState) {
+            if ((this.GetSchemaManageBetaDistributionOperationCompleted == null)) {
+                this.GetSchemaManageBetaDistributionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSchemaManageBetaDistributionOperationCompleted);
+            }
+            this.InvokeAsync("GetSchemaManageBetaDistribution", new object[] {
+                        sToken,
+                        roDsSchema,
+                        rsError}, this.GetSchemaManageBetaDistributionOperationCompleted, userState);
+        }
+        
+        private void OnGetSchemaManageBetaDistributionOperationCompleted(object arg) {
+            if ((this.GetSchemaManageBetaDistributionCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSchemaManageBetaDistributionCompleted(this, new GetSchemaManageBetaDistributionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/ManageBetaDistribution", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int ManageBetaDistribution(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
+            object[] results = this.Invoke("ManageBetaDistribution", new object[] {
+                        sToken,
+                        roDsInput,
+                        rsError});
+            sToken = ((string)(results[1]));
+            roDsInput = ((System.Data.DataSet)(results[2]));
+            rsError = ((string[])(results[3]));
+            return ((int)(results[0]));
+        }
+        
+        public void ManageBetaDistributionAsync(string sToken, System.Data.DataSet roDsInput, string[] rsError) {
+            this.ManageBetaDistributionAsync(sToken, roDsInput, rsError, null);
+        }
+        
+        public void ManageBetaDistributionAsync(string sToken, System.Data.DataSet roDsInput, string[] rsError, object userState) {
+            if ((this.ManageBetaDistributionOperationCompleted == null)) {
+                this.ManageBetaDistributionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnManageBetaDistributionOperationCompleted);
+            }
+            this.InvokeAsync("ManageBetaDistribution", new object[] {
+                        sToken,
+                        roDsInput,
+                        rsError}, this.ManageBetaDistributionOperationCompleted, userState);
+        }
+        
+        private void OnManageBetaDistributionOperationCompleted(object arg) {
+            if ((this.ManageBetaDistributionCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ManageBetaDistributionCompleted(this, new ManageBetaDistributionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
