@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using PellaVia.CNucleusService;
-
 using System.Data.SqlClient;
 using System.Data.Sql;
 using Shared;
@@ -447,4 +445,10 @@ namespace PellaVia
 
           #endregion
      }
+}
+
+namespace Shared
+{
+     // The same tools under the name the wrappers call them by (Shared.CNucleusTools.RemoveMessageTag).
+     public class CNucleusTools : PellaVia.CNucleusTools { }
 }

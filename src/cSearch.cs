@@ -231,8 +231,9 @@ namespace PellaVia
             {
                 sToken = oTools.sToken;
 
-                // A new handler is attached on every call and never removed, so after n calls each
-                // completion runs the handler n times and shows the results n times.
+                // Removing the handler before adding it keeps one subscription, so each completion
+                // runs the handler and shows the results once.
+                this.oNucluesSearch.ObjectSearchCompleted -= new Nucleus_Search.ObjectSearchCompletedEventHandler(oNucleusSearch_ObjectSearchDocumentCompleted);
                 this.oNucluesSearch.ObjectSearchCompleted += new Nucleus_Search.ObjectSearchCompletedEventHandler(oNucleusSearch_ObjectSearchDocumentCompleted);
 
                 // Only Document searches are sent; for any other object type the handler is still

@@ -676,8 +676,9 @@ namespace PellaVia
                 // The token is passed by value to the async call, so an expired session is not
                 // handled here by a new login.
                 sToken = oTools.sToken;
-                // The handler is added on every call and never removed, so each call adds one more
-                // handler to the same proxy event.
+                // Removing the handler before adding it keeps one subscription, so each result is
+                // handled once.
+                oNucleusSecurity.CheckSecurity2Completed -= new CheckSecurity2CompletedEventHandler(oNucleusSecurity_CheckSecurity2Completed);
                 oNucleusSecurity.CheckSecurity2Completed += new CheckSecurity2CompletedEventHandler(oNucleusSecurity_CheckSecurity2Completed);
                 oNucleusSecurity.CheckSecurity2Async(sToken, oDsInput);
             }
