@@ -510,7 +510,9 @@ namespace PellaVia
             try
             {
                 sToken = oTools.sToken;
-                // The handler is attached on every call to the same service proxy.
+                // Removing the handler before adding it keeps a single subscription across
+                // repeated calls.
+                oNucleusProject.RefreshWorkflowCompleted -= oNucleusProject_RefreshWorkflowCompleted;
                 oNucleusProject.RefreshWorkflowCompleted += oNucleusProject_RefreshWorkflowCompleted;
                 // The dataset and error array go by value, so anything the service writes back
                 // never reaches roDsInput or rsError. rsError only reports exceptions raised while

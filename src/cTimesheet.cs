@@ -561,10 +561,10 @@ namespace PellaVia
             System.Data.DataRow row;
             int iProcessId = 1;
 
-            // Reject mails depend on INPUT_MAIN having a MAIL_ID column. Without BATCH_MAIL_IDS,
-            // every row's comma-separated MAIL_ID values are queued as single mails. With
+            // Reject mails depend on INPUT_MAIN having a MAIL_IDS column. Without BATCH_MAIL_IDS,
+            // every row's comma-separated MAIL_IDS values are queued as single mails. With
             // BATCH_MAIL_IDS, the batch path below is used instead.
-            if (roDsInput.Tables["INPUT_MAIN"].Columns.Contains("MAIL_ID"))
+            if (roDsInput.Tables["INPUT_MAIN"].Columns.Contains("MAIL_IDS"))
             {
               if (!roDsInput.Tables["INPUT_MAIN"].Columns.Contains("BATCH_MAIL_IDS"))
               {
@@ -577,15 +577,15 @@ namespace PellaVia
                     return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failed;
                 }
               
-                // The send is queued even when no row had a MAIL_ID value, in which case the table
+                // The send is queued even when no row had a MAIL_IDS value, in which case the table
                 // is empty.
                 if (oDSInput != null && oDSInput.Tables.Count > 0)
                 {
                   for (iRow = 0; iRow < roDsInput.Tables["INPUT_MAIN"].Rows.Count; iRow++)
                   {
-                    if (roDsInput.Tables["INPUT_MAIN"].Columns.Contains("MAIL_ID") && roDsInput.Tables["INPUT_MAIN"].Rows[iRow]["MAIL_ID"].ToString().Trim().Length > 0)
+                    if (roDsInput.Tables["INPUT_MAIN"].Columns.Contains("MAIL_IDS") && roDsInput.Tables["INPUT_MAIN"].Rows[iRow]["MAIL_IDS"].ToString().Trim().Length > 0)
                     {
-                      sMailIDs = roDsInput.Tables["INPUT_MAIN"].Rows[iRow]["MAIL_ID"].ToString().Split(",".ToCharArray());
+                      sMailIDs = roDsInput.Tables["INPUT_MAIN"].Rows[iRow]["MAIL_IDS"].ToString().Split(",".ToCharArray());
                       for (int i = 0; i < sMailIDs.Length; i++)
                       {
                         row = oDSInput.Tables["INPUT_MAIN"].NewRow();

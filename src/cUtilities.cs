@@ -1513,8 +1513,9 @@ namespace PellaVia
             try
             {
                 sToken = oTools.sToken;
-                // A new handler is attached on every call and never removed. After n calls, one
-                // completion runs FillExplorer n times.
+                // The handler is removed before it is attached, so one completion runs FillExplorer
+                // once.
+                oNucleusUtilities.GetObjectExplorerDetailsCompleted -= new GetObjectExplorerDetailsCompletedEventHandler(oNucleusUtilities_GetObjectExplorerDetailsCompleted);
                 oNucleusUtilities.GetObjectExplorerDetailsCompleted += new GetObjectExplorerDetailsCompletedEventHandler(oNucleusUtilities_GetObjectExplorerDetailsCompleted);
                 // The call returns at once. sError reflects only this synchronous start, and the
                 // results arrive in the completed handler. No relogin retry is done on this path.
@@ -1617,8 +1618,8 @@ namespace PellaVia
             {
                 sToken = oTools.sToken;
                 rbyte = ZipDataSet(oDsExplorer, ref sError);
-                // This handler is also added again on every call, so repeated calls run
-                // FillExplorer repeatedly for each completion.
+                // This handler is also removed before it is attached.
+                oNucleusUtilities.GetObjectExplorerDetailsPageWiseCompleted -= new GetObjectExplorerDetailsPageWiseCompletedEventHandler(oNucleusUtilities_GetObjectExplorerDetailsPageWiseCompleted);
                 oNucleusUtilities.GetObjectExplorerDetailsPageWiseCompleted += new GetObjectExplorerDetailsPageWiseCompletedEventHandler(oNucleusUtilities_GetObjectExplorerDetailsPageWiseCompleted);
                 oNucleusUtilities.GetObjectExplorerDetailsPageWiseAsync(sToken,iGenoKey, sFilterCondition, iRowCount, iPageWise, sFieldList, rbyte, sErr, iShowCount);
             }
@@ -2796,7 +2797,7 @@ namespace PellaVia
                     paramLambda[3] = 0;
                     paramLambda[4] = dEnd;
                     oResult = oExcelObj.GetType().InvokeMember("BetaDist",
-                        System.Reflection.BindingFlags.InvokeMethod, null, moExcelApp, paramLambda);
+                        System.Reflection.BindingFlags.InvokeMethod, null, oExcelObj, paramLambda);
                     dDistribution = Convert.ToDouble(oResult);
                     iRetVal = (int)NucleusEnumerators.ReturnCode_Nucleus.SUCCESS;
                 }

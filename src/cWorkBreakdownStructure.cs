@@ -78,18 +78,18 @@ namespace PellaVia
                 oNucleusWBS.Credentials = oTools.oCredentials;
                 oNucleusMail.Credentials = oTools.oCredentials;
 
-                // The following code corrects a problem where the url is not the same as the WelleRaService.asmx
-                // Since all .NET web references are derrived from the WelleRaService.asmx then this code corrects the problem.
+                // The following code corrects a problem where the url is not the same as the WrenchENTService.asmx
+                // Since all .NET web references are derrived from the WrenchENTService.asmx then this code corrects the problem.
                 string[] sUrl = new string[1];
                 // The configured server URL names the main service page. Each proxy needs its own
                 // page at the same base address. The replacement ignores case. If the configured
                 // URL does not contain that page name, the URL is used unchanged.
                 oNucleusWBS.Url = System.Text.RegularExpressions.Regex.Replace(roTools.ServerURL,
-                                            "WelleRaService.asmx", "WorkBreakdownStructure.asmx",
+                                            "WrenchENTService.asmx", "WorkBreakdownStructure.asmx",
                                             System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                                             
                 oNucleusMail.Url = System.Text.RegularExpressions.Regex.Replace(roTools.ServerURL,
-                                            "WelleRaService.asmx", "Mail.asmx",
+                                            "WrenchENTService.asmx", "Mail.asmx",
                                             System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
                 // REGARDING THE PROXY, SINCE A NEW OJECT IS CREATED BY EACH CLASS, SO THE PROXY HAS TO BE SET SEPERATLY FOR EACH ONE.
@@ -216,7 +216,8 @@ namespace PellaVia
                                                                   ref String[] sError, object oUserState = null)
         {
             // Subscribes to the completion event so that a notification appears when the server
-            // finishes.
+            // finishes; the handler is removed first, so one completion shows one notification.
+            oNucleusWBS.ManageWBSCompleted -= new Nucleus_WorkBreakdownStructure.ManageWBSCompletedEventHandler(oNucleusWBS_ManageWBSCompleted);
             oNucleusWBS.ManageWBSCompleted += new Nucleus_WorkBreakdownStructure.ManageWBSCompletedEventHandler(oNucleusWBS_ManageWBSCompleted);
             oNucleusWBS.ManageWBSAsync(sToken, (int)eWBSOperationType, roDsInput, sError, oUserState);
         }
@@ -231,7 +232,7 @@ namespace PellaVia
 
             if (e.Result == 1 || e.Result == 2)
             {
-                if (e.UserState != null)
+                if (e.UserState is string)
                     sNotificationMessage = (String)e.UserState;
                 else
                     sNotificationMessage = "Operation completed.";
@@ -2696,8 +2697,8 @@ namespace PellaVia
             try
             {
                 sToken = oTools.sToken;
-                // A new handler is added on each call, so the proxy's completion event gains one
-                // more subscriber every time this method runs.
+                // The handler is removed before it is added, so one completion fills the workspace once.
+                oNucleusWBS.GetTaskWorkspaceCompleted -= new Nucleus_WorkBreakdownStructure.GetTaskWorkspaceCompletedEventHandler(oNucleusWBS_GetTaskWorkspaceCompleted);
                 oNucleusWBS.GetTaskWorkspaceCompleted += new Nucleus_WorkBreakdownStructure.GetTaskWorkspaceCompletedEventHandler(oNucleusWBS_GetTaskWorkspaceCompleted);
                 sFilterCondition = System.Text.RegularExpressions.Regex.Replace(sFilterCondition, "WFRH.", "");
                 oNucleusWBS.GetTaskWorkspaceAsync(sToken,

@@ -381,7 +381,7 @@ namespace PellaVia
                 // apart from the mail updates.
                 if (e.riWFOperation == (int)NucleusEnumerators.WorkFlow.Operations.Reassign)
                 {
-                        if (e.UserState != null)
+                        if (e.UserState is string)
                             sMessage = (string)e.UserState;
                         else
                             sMessage = "Reassigning completed.";
@@ -1040,9 +1040,8 @@ namespace PellaVia
         }
 
         /// <summary>
-        /// Returns the service's raw integer. iReturnCode never changes from Fail, so the retry
-        /// depends only on whether the token was emptied. The run id and linked task id come back
-        /// through the ref arguments.
+        /// Returns the service's raw integer. A failed call that emptied the token is retried once
+        /// after a re-login. The run id and linked task id come back through the ref arguments.
         /// </summary>
         public int GetObjectLinkedWF(int iObjectType, int iObjectId, ref int iRunId, ref int iLinkedTaskId, ref string sError)
         {
@@ -1053,7 +1052,7 @@ namespace PellaVia
             {
                 sToken = oTools.sToken;
                 iReturn = oNucleusWorkFlow.GetObjectLinkedWF(ref sToken, iObjectType, iObjectId, ref iRunId, ref iLinkedTaskId, ref arrStr);
-                if (iReturnCode != NucleusEnumerators.ReturnCode_Nucleus.Success && sToken.Length == 0)
+                if (iReturn != (int)NucleusEnumerators.ReturnCode_Nucleus.Success && sToken.Length == 0)
                 {
                     if (oTools.Relogin(ref sToken) == 1)
                         iReturn = oNucleusWorkFlow.GetObjectLinkedWF(ref sToken, iObjectType, iObjectId, ref iRunId, ref iLinkedTaskId, ref arrStr);

@@ -14,9 +14,16 @@ namespace Shared
     /// </summary>
     public static class Cryptography
     {
+        // Read from the configuration file itself: under mono, ConfigurationManager.AppSettings comes
+        // back empty once the proxies' settings are loaded in a host without an entry assembly (the test host).
+        static string Key()
+        {
+            return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["FileEncryptionKey"]?.Value;
+        }
+
         public static int Encrypt_File(string sSourceFilePath, string sTargetFilePath, ref string rsErr)
         {
-            string sKey = ConfigurationManager.AppSettings["FileEncryptionKey"];
+            string sKey = Key();
             if (string.IsNullOrEmpty(sKey))
             {
                 rsErr = "The FileEncryptionKey application setting is missing.";
@@ -54,7 +61,7 @@ namespace Shared
 
         public static int Decrypt_File(string sSourceFilePath, string sTargetFilePath, ref string rsErr)
         {
-            string sKey = ConfigurationManager.AppSettings["FileEncryptionKey"];
+            string sKey = Key();
             if (string.IsNullOrEmpty(sKey))
             {
                 rsErr = "The FileEncryptionKey application setting is missing.";

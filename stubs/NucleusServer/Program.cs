@@ -37,7 +37,7 @@ namespace NucleusServer
 
             string sDir = AppDomain.CurrentDomain.BaseDirectory;
             var oFiles = new Files(sData);
-            var oSoap = new Soap(oUsers, new Database(Path.Combine(sDir, "seed.sql"), iPort), oFiles, Path.Combine(sDir, "schema.txt"));
+            var oSoap = new Soap(oUsers, new Database(Path.Combine(sDir, "seed.sql"), iPort), oFiles, new Outbox(sData), Path.Combine(sDir, "schema.txt"));
 
             var oListener = new HttpListener();
             oListener.Prefixes.Add("http://127.0.0.1:" + iPort + "/");

@@ -34,14 +34,16 @@ namespace NucleusServer
         readonly Dictionary<string, string> oCodes = new Dictionary<string, string>();      // one-time code -> login name
         readonly Database oDatabase;
         readonly Files oFiles;
+        readonly Outbox oOutbox;
         readonly List<KeyValuePair<string, DataSet>> oSchemas = new List<KeyValuePair<string, DataSet>>();
         int iLogins;
 
-        public Soap(Dictionary<string, string> oUserList, Database oDb, Files oFileStore, string sSchemaFile)
+        public Soap(Dictionary<string, string> oUserList, Database oDb, Files oFileStore, Outbox oMailOutbox, string sSchemaFile)
         {
             oUsers = oUserList;
             oDatabase = oDb;
             oFiles = oFileStore;
+            oOutbox = oMailOutbox;
             // "<operation> [<name>=<value>] | <DataSet parameter> | <TABLE>: <COLUMN> <Type>, ..."; one line per table.
             foreach (string sLine in File.ReadAllLines(sSchemaFile))
             {
@@ -120,6 +122,9 @@ namespace NucleusServer
                 return GetData(oReply);
             if (Array.IndexOf(Packed, sOperation) >= 0)
                 return Pack(oReply);
+
+            if (sOperation == "MailOperations")
+                return oOutbox.Queue(oReply);
 
             string sFileResult = oFiles.Handle(sOperation, oReply);
             if (sFileResult != null)
@@ -230,10 +235,15 @@ namespace NucleusServer
             using (var oZip = new DeflateStream(oPacked, CompressionMode.Compress))
                 oZip.Write(oRaw.ToArray(), 0, (int)oRaw.Length);
             oBytes.InnerText = Convert.ToBase64String(oPacked.ToArray());
+            // A packed reply carries no error text: the entries of its error array come back empty, not nil.
+            foreach (XmlNode oNode in oReply.ChildNodes)
+                if (oNode is XmlElement && Regex.IsMatch(oNode.LocalName, "^r?s(Error|Errors|Msg)$"))
+                    foreach (XmlNode oEntry in oNode.ChildNodes)
+                        if (oEntry is XmlElement) { ((XmlElement)oEntry).RemoveAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance"); oEntry.InnerText = ""; }
             return Success.ToString();
         }
 
-        static DataSet ReadDataSet(XmlElement oParam)
+        public static DataSet ReadDataSet(XmlElement oParam)
         {
             var oDs = new DataSet();
             if (oParam["schema", XsdNs] != null) oDs.ReadXmlSchema(new XmlNodeReader(oParam["schema", XsdNs]));

@@ -80,7 +80,7 @@ namespace PellaVia.Tests
             DataSet oDs = NewInput();
             string[] rsMessages = new string[1];
             int iResult = new Security { Url = f.ServerURL }.GetSchemaCheckSecurity(ref sToken, ref oDs, ref rsMessages);
-            Assert.Equal(-3, iResult);
+            Assert.Equal((int)Shared.NucleusEnumerators.ReturnCode_Nucleus.SessionInvalid, iResult);
             Assert.Equal("", sToken);
         }
 
