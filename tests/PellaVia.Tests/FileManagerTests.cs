@@ -79,7 +79,7 @@ namespace PellaVia.Tests
                 {
                     SetTransport(oTools, iMode);
                     Assert.Equal(1, oFileManager.UploadFile(sLocal, ref sFileURL, ref iEncrypted, ref sErr, 2));
-                    // Stored encrypted: the server copy holds more bytes than the file, and other ones.
+                    // Stored encrypted: salt and IV ahead of the padded cipher text make the server copy longer.
                     Assert.Equal(1, iEncrypted);
                     byte[] bStored = File.ReadAllBytes(ServerCopy(sFileURL));
                     Assert.True(bStored.Length > bPlain.Length, "mode " + iMode + ": " + sErr);
