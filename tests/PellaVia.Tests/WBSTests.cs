@@ -75,10 +75,11 @@ namespace PellaVia.Tests
             string[] saError = new string[1];
             o.ManageWBSAsync((WBS.Operations)1, ref oDs, ref saError, "WBS saved.");
             Assert.True(oArrived.Wait(30000));
-            o.ManageWBSAsync((WBS.Operations)1, ref oDs, ref saError, "WBS changed.");
+            // Without a message of the caller's, the wrapper's own text is shown.
+            o.ManageWBSAsync((WBS.Operations)1, ref oDs, ref saError);
             Assert.True(oArrived.Wait(30000));
             Thread.Sleep(500);
-            Assert.Equal(new[] { "WBS saved.", "WBS changed." }, oTexts);
+            Assert.Equal(new[] { "WBS saved.", "Operation completed." }, oTexts);
         }
 
         [Fact]
