@@ -1426,7 +1426,7 @@ namespace PellaVia
                 //--------------------------------------------
                 sFileName = DateTime.Now.ToString("yy_MMM_dd_hhmmss_") + Path.GetRandomFileName() + ".txt";
                 sFileLoc = Environment.GetEnvironmentVariable("TEMP");
-                sCopyFileBeforeTransfer = sFileLoc + "\\" + sFileName;
+                sCopyFileBeforeTransfer = Path.Combine(sFileLoc, sFileName);
 
                 // Encryption applies only for a positive iGenoKey whose DOC_ENCRYPTION is exactly
                 // 1. iEncrypted reports which path was taken.
@@ -1952,7 +1952,7 @@ namespace PellaVia
                 //--------------------------------------------
                 sFileName = DateTime.Now.ToString("yy_MMM_dd_hhmmss_") + Path.GetRandomFileName() + ".txt";
                 sFileLoc = Environment.GetEnvironmentVariable("TEMP");
-                sCopyFileBeforeTransfer = sFileLoc + "\\" + sFileName;
+                sCopyFileBeforeTransfer = Path.Combine(sFileLoc, sFileName);
 
                 // Encryption applies only for a positive iGenoKey whose DOC_ENCRYPTION is exactly
                 // 1.

@@ -491,14 +491,14 @@ namespace PellaVia
                 iMailOperation = (int)eMailOps;
                 // The send is fire-and-forget through the proxy's async call. No result is
                 // awaited, and a mail failure does not change the value this method returns.
-                oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDSInput, arrError);
+                oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDSInput, arrError, new object());
               }
 
               if (oDSInput2 != null && oDSInput2.Tables.Count > 0 && oDSInput2.Tables["INPUT_MAIN"].Rows.Count > 0)
               {
                 eMailOps = Shared.NucleusEnumerators.Mail.Operations.RecreateBatchMailAndSend;
                 iMailOperation = (int)eMailOps;
-                oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDSInput2, arrError);
+                oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDSInput2, arrError, new object());
               }
             }
           }
@@ -599,7 +599,7 @@ namespace PellaVia
                       }
                     }
                   }
-                  oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDSInput, arrError);
+                  oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDSInput, arrError, new object());
                 }
               }
               else
@@ -638,7 +638,7 @@ namespace PellaVia
                         iProcessId++;
                       }
                     }
-                    oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDSInput, arrError);
+                    oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDSInput, arrError, new object());
 
                     // Single mails in the batch path are sent only after batch ids were present.
                     // MAIL_IDS on its own, without BATCH_MAIL_IDS, queues nothing here.
@@ -665,7 +665,7 @@ namespace PellaVia
                         oDSInput.Tables["INPUT_MAIN"].Rows.Add(row);
                         iProcessId++;
                       }
-                      oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDSInput, arrError);
+                      oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDSInput, arrError, new object());
                     }
                   }
                 }

@@ -2102,7 +2102,7 @@ namespace PellaVia
         /// gets manage wrench drive check out xml schema
         /// </summary>
         /// <param name="oDsInput"></param>
-        public void GetSchemaManageWrenchDriveCheckOutXml(DataSet oDsInput)
+        public void GetSchemaManageWrenchDriveCheckOutXml(ref DataSet oDsInput)
         {
             string[] sErr = new string[1];
             try

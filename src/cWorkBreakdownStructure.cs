@@ -2149,7 +2149,7 @@ namespace PellaVia
                                 }
                                 // Sent even when no row produced a mail id, in which case the
                                 // request carries an empty input table.
-                                oNucleusMail.MailOperationsAsync(sToken, iOperationType, oDsMailDetails, sMailError);
+                                oNucleusMail.MailOperationsAsync(sToken, iOperationType, oDsMailDetails, sMailError, new object());
                             }
                         }
                         else
@@ -2185,7 +2185,7 @@ namespace PellaVia
                                     oDrNew["BATCH_MAIL_ID"] = iBatch;
                                     oDsMailDetails.Tables["INPUT_MAIN"].Rows.Add(oDrNew);
 
-                                    oNucleusMail.MailOperationsAsync(sToken, iOperationType, oDsMailDetails, sMailError);
+                                    oNucleusMail.MailOperationsAsync(sToken, iOperationType, oDsMailDetails, sMailError, new object());
                                 }
                             }
                         }

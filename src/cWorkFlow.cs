@@ -257,7 +257,7 @@ namespace PellaVia
                                 // This call is fire-and-forget. Its result and errors are not
                                 // looked at, and they do not change the status returned from this
                                 // method.
-                                oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, sError);
+                                oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, sError, new object());
                             }
                         }
                         else
@@ -295,7 +295,7 @@ namespace PellaVia
                                         }
                                     }
 
-                                    oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, sError);
+                                    oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, sError, new object());
 
                                     // Update the Mails once Routin Mail gets sent.
                                     if (oDsInput.Tables["INPUT_MAIN"].Columns.Contains("MAIL_IDS") && oDsInput.Tables["INPUT_MAIN"].Rows[0]["MAIL_IDS"].ToString().Trim().Length > 0)
@@ -325,7 +325,7 @@ namespace PellaVia
                                                     iNumberOfRows++;
                                                 }
                                             }
-                                            oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, sError);
+                                            oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, sError, new object());
                                         }
                                     }
                                 }
@@ -433,7 +433,7 @@ namespace PellaVia
                                     }
                                 }
                             }
-                            oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, arrStr);
+                            oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, arrStr, new object());
                         }
                     }
                     else
@@ -495,7 +495,7 @@ namespace PellaVia
                                     iNumberOfRows++;
                                 }
 
-                                oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, arrStr);
+                                oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, arrStr, new object());
 
                                 // A separate DataSet is used so the per-mail rows do not mix with
                                 // the batch rows already sent from oDs. PROCESS_ID still continues
@@ -786,7 +786,7 @@ namespace PellaVia
                                             }
                                         }
                                     }
-                                    oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, arrStr);
+                                    oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, arrStr, new object());
                                 }
                             }
                             else
@@ -833,7 +833,7 @@ namespace PellaVia
                                         oR["SUBJECT"] = messageSubject;
                                         oR["MESSAGE"] = messageBody;
                                         oDs.Tables["INPUT_MAIN"].Rows.Add(oR);
-                                        oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, arrStr);
+                                        oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, arrStr, new object());
                                     }
                                 }
 

@@ -14,20 +14,6 @@ namespace PellaVia.Nucleus_FileManager {
     [System.Web.Services.WebServiceBindingAttribute(Name="FileManagerSoap", Namespace="http://www.vendor.example/")]
     public class FileManager : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetTempFilePathOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetFileInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PutFileOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetFileChunksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteFileOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CopyFileOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CopyFile1OperationCompleted;
-        
         private bool useDefaultCredentialsSetExplicitly;
         
         public FileManager() {
@@ -65,20 +51,6 @@ namespace PellaVia.Nucleus_FileManager {
             }
         }
         
-        public event GetTempFilePathCompletedEventHandler GetTempFilePathCompleted;
-        
-        public event GetFileInfoCompletedEventHandler GetFileInfoCompleted;
-        
-        public event PutFileCompletedEventHandler PutFileCompleted;
-        
-        public event GetFileChunksCompletedEventHandler GetFileChunksCompleted;
-        
-        public event DeleteFileCompletedEventHandler DeleteFileCompleted;
-        
-        public event CopyFileCompletedEventHandler CopyFileCompleted;
-        
-        public event CopyFile1CompletedEventHandler CopyFile1Completed;
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/GetTempFilePath", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetTempFilePath(ref string sToken, ref string[] rsError) {
             object[] results = this.Invoke("GetTempFilePath", new object[] {
@@ -87,26 +59,6 @@ namespace PellaVia.Nucleus_FileManager {
             sToken = ((string)(results[1]));
             rsError = ((string[])(results[2]));
             return ((string)(results[0]));
-        }
-        
-        public void GetTempFilePathAsync(string sToken, string[] rsError) {
-            this.GetTempFilePathAsync(sToken, rsError, null);
-        }
-        
-        public void GetTempFilePathAsync(string sToken, string[] rsError, object userState) {
-            if ((this.GetTempFilePathOperationCompleted == null)) {
-                this.GetTempFilePathOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetTempFilePathOperationCompleted);
-            }
-            this.InvokeAsync("GetTempFilePath", new object[] {
-                        sToken,
-                        rsError}, this.GetTempFilePathOperationCompleted, userState);
-        }
-        
-        private void OnGetTempFilePathOperationCompleted(object arg) {
-            if ((this.GetTempFilePathCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTempFilePathCompleted(this, new GetTempFilePathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/GetFileInfo", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -126,30 +78,6 @@ namespace PellaVia.Nucleus_FileManager {
             return ((int)(results[0]));
         }
         
-        public void GetFileInfoAsync(string sToken, string sFilePath, string sServerName, string sFileDateTime, long iFileLength, string[] rsError) {
-            this.GetFileInfoAsync(sToken, sFilePath, sServerName, sFileDateTime, iFileLength, rsError, null);
-        }
-        
-        public void GetFileInfoAsync(string sToken, string sFilePath, string sServerName, string sFileDateTime, long iFileLength, string[] rsError, object userState) {
-            if ((this.GetFileInfoOperationCompleted == null)) {
-                this.GetFileInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFileInfoOperationCompleted);
-            }
-            this.InvokeAsync("GetFileInfo", new object[] {
-                        sToken,
-                        sFilePath,
-                        sServerName,
-                        sFileDateTime,
-                        iFileLength,
-                        rsError}, this.GetFileInfoOperationCompleted, userState);
-        }
-        
-        private void OnGetFileInfoOperationCompleted(object arg) {
-            if ((this.GetFileInfoCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFileInfoCompleted(this, new GetFileInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/PutFile", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int PutFile(ref string sToken, string sFilePath, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] oByte, bool bIsLastChunk, long iFileLength, ref string[] rsError) {
             object[] results = this.Invoke("PutFile", new object[] {
@@ -162,30 +90,6 @@ namespace PellaVia.Nucleus_FileManager {
             sToken = ((string)(results[1]));
             rsError = ((string[])(results[2]));
             return ((int)(results[0]));
-        }
-        
-        public void PutFileAsync(string sToken, string sFilePath, byte[] oByte, bool bIsLastChunk, long iFileLength, string[] rsError) {
-            this.PutFileAsync(sToken, sFilePath, oByte, bIsLastChunk, iFileLength, rsError, null);
-        }
-        
-        public void PutFileAsync(string sToken, string sFilePath, byte[] oByte, bool bIsLastChunk, long iFileLength, string[] rsError, object userState) {
-            if ((this.PutFileOperationCompleted == null)) {
-                this.PutFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPutFileOperationCompleted);
-            }
-            this.InvokeAsync("PutFile", new object[] {
-                        sToken,
-                        sFilePath,
-                        oByte,
-                        bIsLastChunk,
-                        iFileLength,
-                        rsError}, this.PutFileOperationCompleted, userState);
-        }
-        
-        private void OnPutFileOperationCompleted(object arg) {
-            if ((this.PutFileCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PutFileCompleted(this, new PutFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/GetFileChunks", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -208,32 +112,6 @@ namespace PellaVia.Nucleus_FileManager {
             return ((int)(results[0]));
         }
         
-        public void GetFileChunksAsync(string sToken, string sFilePath, byte[] oByte, int iBytesRead, int iChunkSize, long iTotalLength, bool bIsLastChunk, string[] rsError) {
-            this.GetFileChunksAsync(sToken, sFilePath, oByte, iBytesRead, iChunkSize, iTotalLength, bIsLastChunk, rsError, null);
-        }
-        
-        public void GetFileChunksAsync(string sToken, string sFilePath, byte[] oByte, int iBytesRead, int iChunkSize, long iTotalLength, bool bIsLastChunk, string[] rsError, object userState) {
-            if ((this.GetFileChunksOperationCompleted == null)) {
-                this.GetFileChunksOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFileChunksOperationCompleted);
-            }
-            this.InvokeAsync("GetFileChunks", new object[] {
-                        sToken,
-                        sFilePath,
-                        oByte,
-                        iBytesRead,
-                        iChunkSize,
-                        iTotalLength,
-                        bIsLastChunk,
-                        rsError}, this.GetFileChunksOperationCompleted, userState);
-        }
-        
-        private void OnGetFileChunksOperationCompleted(object arg) {
-            if ((this.GetFileChunksCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFileChunksCompleted(this, new GetFileChunksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/DeleteFile", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int DeleteFile(ref string sToken, string sFilePath, ref string[] rsError) {
             object[] results = this.Invoke("DeleteFile", new object[] {
@@ -243,27 +121,6 @@ namespace PellaVia.Nucleus_FileManager {
             sToken = ((string)(results[1]));
             rsError = ((string[])(results[2]));
             return ((int)(results[0]));
-        }
-        
-        public void DeleteFileAsync(string sToken, string sFilePath, string[] rsError) {
-            this.DeleteFileAsync(sToken, sFilePath, rsError, null);
-        }
-        
-        public void DeleteFileAsync(string sToken, string sFilePath, string[] rsError, object userState) {
-            if ((this.DeleteFileOperationCompleted == null)) {
-                this.DeleteFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteFileOperationCompleted);
-            }
-            this.InvokeAsync("DeleteFile", new object[] {
-                        sToken,
-                        sFilePath,
-                        rsError}, this.DeleteFileOperationCompleted, userState);
-        }
-        
-        private void OnDeleteFileOperationCompleted(object arg) {
-            if ((this.DeleteFileCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteFileCompleted(this, new DeleteFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/CopyFile", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -276,28 +133,6 @@ namespace PellaVia.Nucleus_FileManager {
             sToken = ((string)(results[1]));
             rsError = ((string[])(results[2]));
             return ((int)(results[0]));
-        }
-        
-        public void CopyFileAsync(string sToken, string sSourcePath, string sTargetPath, string[] rsError) {
-            this.CopyFileAsync(sToken, sSourcePath, sTargetPath, rsError, null);
-        }
-        
-        public void CopyFileAsync(string sToken, string sSourcePath, string sTargetPath, string[] rsError, object userState) {
-            if ((this.CopyFileOperationCompleted == null)) {
-                this.CopyFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCopyFileOperationCompleted);
-            }
-            this.InvokeAsync("CopyFile", new object[] {
-                        sToken,
-                        sSourcePath,
-                        sTargetPath,
-                        rsError}, this.CopyFileOperationCompleted, userState);
-        }
-        
-        private void OnCopyFileOperationCompleted(object arg) {
-            if ((this.CopyFileCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CopyFileCompleted(this, new CopyFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         [System.Web.Services.WebMethodAttribute(MessageName="CopyFile1")]
@@ -314,33 +149,6 @@ namespace PellaVia.Nucleus_FileManager {
             sFileURL = ((string)(results[2]));
             rsError = ((string[])(results[3]));
             return ((int)(results[0]));
-        }
-        
-        public void CopyFile1Async(string sToken, string sSourcePath, string sServerURL, string sFileURL, string[] rsError) {
-            this.CopyFile1Async(sToken, sSourcePath, sServerURL, sFileURL, rsError, null);
-        }
-        
-        public void CopyFile1Async(string sToken, string sSourcePath, string sServerURL, string sFileURL, string[] rsError, object userState) {
-            if ((this.CopyFile1OperationCompleted == null)) {
-                this.CopyFile1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnCopyFile1OperationCompleted);
-            }
-            this.InvokeAsync("CopyFile1", new object[] {
-                        sToken,
-                        sSourcePath,
-                        sServerURL,
-                        sFileURL,
-                        rsError}, this.CopyFile1OperationCompleted, userState);
-        }
-        
-        private void OnCopyFile1OperationCompleted(object arg) {
-            if ((this.CopyFile1Completed != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CopyFile1Completed(this, new CopyFile1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        public new void CancelAsync(object userState) {
-            base.CancelAsync(userState);
         }
         
         private bool IsLocalFileSystemWebService(string url) {

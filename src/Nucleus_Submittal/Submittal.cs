@@ -14,16 +14,6 @@ namespace PellaVia.Nucleus_Submittal {
     [System.Web.Services.WebServiceBindingAttribute(Name="SubmittalSoap", Namespace="http://www.vendor.example/")]
     public class Submittal : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetSchemaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidateSubmittalOperationsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SubmittalOperationsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSbmittalDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSubmittalWorkspaceOperationCompleted;
-        
         private bool useDefaultCredentialsSetExplicitly;
         
         public Submittal() {
@@ -61,16 +51,6 @@ namespace PellaVia.Nucleus_Submittal {
             }
         }
         
-        public event GetSchemaCompletedEventHandler GetSchemaCompleted;
-        
-        public event ValidateSubmittalOperationsCompletedEventHandler ValidateSubmittalOperationsCompleted;
-        
-        public event SubmittalOperationsCompletedEventHandler SubmittalOperationsCompleted;
-        
-        public event GetSbmittalDetailsCompletedEventHandler GetSbmittalDetailsCompleted;
-        
-        public event GetSubmittalWorkspaceCompletedEventHandler GetSubmittalWorkspaceCompleted;
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/GetSchema", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetSchema(ref string sToken, int iSubmittalOperationType, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             object[] results = this.Invoke("GetSchema", new object[] {
@@ -82,28 +62,6 @@ namespace PellaVia.Nucleus_Submittal {
             roDsInput = ((System.Data.DataSet)(results[2]));
             rsError = ((string[])(results[3]));
             return ((int)(results[0]));
-        }
-        
-        public void GetSchemaAsync(string sToken, int iSubmittalOperationType, System.Data.DataSet roDsInput, string[] rsError) {
-            this.GetSchemaAsync(sToken, iSubmittalOperationType, roDsInput, rsError, null);
-        }
-        
-        public void GetSchemaAsync(string sToken, int iSubmittalOperationType, System.Data.DataSet roDsInput, string[] rsError, object userState) {
-            if ((this.GetSchemaOperationCompleted == null)) {
-                this.GetSchemaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSchemaOperationCompleted);
-            }
-            this.InvokeAsync("GetSchema", new object[] {
-                        sToken,
-                        iSubmittalOperationType,
-                        roDsInput,
-                        rsError}, this.GetSchemaOperationCompleted, userState);
-        }
-        
-        private void OnGetSchemaOperationCompleted(object arg) {
-            if ((this.GetSchemaCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSchemaCompleted(this, new GetSchemaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/ValidateSubmittalOperations", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -120,28 +78,6 @@ namespace PellaVia.Nucleus_Submittal {
             return ((int)(results[0]));
         }
         
-        public void ValidateSubmittalOperationsAsync(string sToken, int iSubmittalOperationType, System.Data.DataSet roDsInput, string[] rsError) {
-            this.ValidateSubmittalOperationsAsync(sToken, iSubmittalOperationType, roDsInput, rsError, null);
-        }
-        
-        public void ValidateSubmittalOperationsAsync(string sToken, int iSubmittalOperationType, System.Data.DataSet roDsInput, string[] rsError, object userState) {
-            if ((this.ValidateSubmittalOperationsOperationCompleted == null)) {
-                this.ValidateSubmittalOperationsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnValidateSubmittalOperationsOperationCompleted);
-            }
-            this.InvokeAsync("ValidateSubmittalOperations", new object[] {
-                        sToken,
-                        iSubmittalOperationType,
-                        roDsInput,
-                        rsError}, this.ValidateSubmittalOperationsOperationCompleted, userState);
-        }
-        
-        private void OnValidateSubmittalOperationsOperationCompleted(object arg) {
-            if ((this.ValidateSubmittalOperationsCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ValidateSubmittalOperationsCompleted(this, new ValidateSubmittalOperationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/SubmittalOperations", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SubmittalOperations(ref string sToken, ref int iSubmittalOperationType, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             object[] results = this.Invoke("SubmittalOperations", new object[] {
@@ -154,28 +90,6 @@ namespace PellaVia.Nucleus_Submittal {
             roDsInput = ((System.Data.DataSet)(results[3]));
             rsError = ((string[])(results[4]));
             return ((int)(results[0]));
-        }
-        
-        public void SubmittalOperationsAsync(string sToken, int iSubmittalOperationType, System.Data.DataSet roDsInput, string[] rsError) {
-            this.SubmittalOperationsAsync(sToken, iSubmittalOperationType, roDsInput, rsError, null);
-        }
-        
-        public void SubmittalOperationsAsync(string sToken, int iSubmittalOperationType, System.Data.DataSet roDsInput, string[] rsError, object userState) {
-            if ((this.SubmittalOperationsOperationCompleted == null)) {
-                this.SubmittalOperationsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSubmittalOperationsOperationCompleted);
-            }
-            this.InvokeAsync("SubmittalOperations", new object[] {
-                        sToken,
-                        iSubmittalOperationType,
-                        roDsInput,
-                        rsError}, this.SubmittalOperationsOperationCompleted, userState);
-        }
-        
-        private void OnSubmittalOperationsOperationCompleted(object arg) {
-            if ((this.SubmittalOperationsCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SubmittalOperationsCompleted(this, new SubmittalOperationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/GetSbmittalDetails", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -192,29 +106,6 @@ namespace PellaVia.Nucleus_Submittal {
             return ((int)(results[0]));
         }
         
-        public void GetSbmittalDetailsAsync(string sToken, int iSubmittalId, int[] iSubmittalProperties, System.Data.DataSet roDsSubmittalDetails, string[] rsError) {
-            this.GetSbmittalDetailsAsync(sToken, iSubmittalId, iSubmittalProperties, roDsSubmittalDetails, rsError, null);
-        }
-        
-        public void GetSbmittalDetailsAsync(string sToken, int iSubmittalId, int[] iSubmittalProperties, System.Data.DataSet roDsSubmittalDetails, string[] rsError, object userState) {
-            if ((this.GetSbmittalDetailsOperationCompleted == null)) {
-                this.GetSbmittalDetailsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSbmittalDetailsOperationCompleted);
-            }
-            this.InvokeAsync("GetSbmittalDetails", new object[] {
-                        sToken,
-                        iSubmittalId,
-                        iSubmittalProperties,
-                        roDsSubmittalDetails,
-                        rsError}, this.GetSbmittalDetailsOperationCompleted, userState);
-        }
-        
-        private void OnGetSbmittalDetailsOperationCompleted(object arg) {
-            if ((this.GetSbmittalDetailsCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSbmittalDetailsCompleted(this, new GetSbmittalDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/GetSubmittalWorkspace", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetSubmittalWorkspace(ref string sToken, string sLoginName, int iRowCount, string sFieldList, string sFilterCondition, ref System.Data.DataSet oDsWorkspace, ref string[] rsError) {
             object[] results = this.Invoke("GetSubmittalWorkspace", new object[] {
@@ -229,35 +120,6 @@ namespace PellaVia.Nucleus_Submittal {
             oDsWorkspace = ((System.Data.DataSet)(results[2]));
             rsError = ((string[])(results[3]));
             return ((int)(results[0]));
-        }
-        
-        public void GetSubmittalWorkspaceAsync(string sToken, string sLoginName, int iRowCount, string sFieldList, string sFilterCondition, System.Data.DataSet oDsWorkspace, string[] rsError) {
-            this.GetSubmittalWorkspaceAsync(sToken, sLoginName, iRowCount, sFieldList, sFilterCondition, oDsWorkspace, rsError, null);
-        }
-        
-        public void GetSubmittalWorkspaceAsync(string sToken, string sLoginName, int iRowCount, string sFieldList, string sFilterCondition, System.Data.DataSet oDsWorkspace, string[] rsError, object userState) {
-            if ((this.GetSubmittalWorkspaceOperationCompleted == null)) {
-                this.GetSubmittalWorkspaceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSubmittalWorkspaceOperationCompleted);
-            }
-            this.InvokeAsync("GetSubmittalWorkspace", new object[] {
-                        sToken,
-                        sLoginName,
-                        iRowCount,
-                        sFieldList,
-                        sFilterCondition,
-                        oDsWorkspace,
-                        rsError}, this.GetSubmittalWorkspaceOperationCompleted, userState);
-        }
-        
-        private void OnGetSubmittalWorkspaceOperationCompleted(object arg) {
-            if ((this.GetSubmittalWorkspaceCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSubmittalWorkspaceCompleted(this, new GetSubmittalWorkspaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        public new void CancelAsync(object userState) {
-            base.CancelAsync(userState);
         }
         
         private bool IsLocalFileSystemWebService(string url) {

@@ -152,11 +152,12 @@ namespace Shared
         /// <summary>
         /// Reverses cUtilities.ZipDataSet: inflates the bytes and deserializes the DataSet. No bytes
         /// give an empty DataSet; a failure gives an empty DataSet and the exception type and text
-        /// in rsError.
+        /// in rsError, which is otherwise left empty.
         /// </summary>
         public DataSet UnzipToDataSet(byte[] rbData, ref string rsError)
         {
             DataSet oDs = new DataSet();
+            rsError = string.Empty;
             if (rbData == null || rbData.Length == 0)
                 return oDs;
 

@@ -14,10 +14,9 @@ namespace PellaVia.Tests
         public FileManagerTests(ServerFixture f)
         {
             this.f = f;
-            // The uploads first copy the file to TEMP + "\" + name, a Windows path; under mono '\' is
-            // part of the name, so TEMP (which mono leaves unset) names a folder ending in '/'.
+            // The uploads first copy the file into TEMP, which mono leaves unset: a plain folder path.
             Directory.CreateDirectory(Path.Combine(f.DataDir, "client"));
-            Environment.SetEnvironmentVariable("TEMP", Path.Combine(f.DataDir, "client") + "/");
+            Environment.SetEnvironmentVariable("TEMP", Path.Combine(f.DataDir, "client"));
         }
 
         // The file-transfer code reads the SERVER_MST row of oTools.ServerID.

@@ -45,36 +45,37 @@ namespace PellaVia.Tests
             }
         }
 
-        // Under mono a proxy refuses a second send while its first is still out (a null user state is
-        // shared), so each call below queues one kind of mail, each on its own wrapper.
+        // Each call queues both kinds of mail on one wrapper: both reach the Mail service.
         [Fact]
         public void SubmitAndRejectQueueTheirMails()
         {
             var oTools = f.NewTools();
+            var o = new cTimesheet(ref oTools);
             string sError = null;
 
-            // Submit: a row's MAIL_IDS become single mails.
-            DataSet oDs = Input("SUBMIT_DTL", new[] { "MAIL_IDS" }, 401, "9101,9102");
-            Assert.Equal(RC.Success, new cTimesheet(ref oTools).GetSchemaSubmitTimesheet(ref oDs, ref sError));
-            Assert.Equal(RC.Success, new cTimesheet(ref oTools).SubmitTimesheet(ref oDs, ref sError));
+            // Submit: a row's MAIL_IDS become single mails; a row's BATCH_MAIL_ID is one batch mail,
+            // with the subject made from the batch. PROCESS_ID counts on across both.
+            DataSet oDs = Input("SUBMIT_DTL", new[] { "MAIL_IDS", "BATCH_MAIL_ID" }, 401, "9101,9102", null);
+            oDs.Tables["SUBMIT_DTL"].Rows.Add(402, null, "8");
+            Assert.Equal(RC.Success, o.GetSchemaSubmitTimesheet(ref oDs, ref sError));
+            Assert.Equal(RC.Success, o.SubmitTimesheet(ref oDs, ref sError));
             DataTable oMails = MailOutbox.Find(f, MailOps.CreateMailAndSend, "MAIL_ID = 9101");
             Assert.Equal(new object[] { 1, 9101, 1, 1 }, oMails.Rows[0].ItemArray);
             Assert.Equal(new object[] { 2, 9102, 1, 1 }, oMails.Rows[1].ItemArray);
-            // A row's BATCH_MAIL_ID is one batch mail, with the subject made from the batch.
-            oDs = Input("SUBMIT_DTL", new[] { "MAIL_IDS", "BATCH_MAIL_ID" }, 402, null, "8");
-            Assert.Equal(RC.Success, new cTimesheet(ref oTools).SubmitTimesheet(ref oDs, ref sError));
             DataRow oBatch = MailOutbox.Find(f, MailOps.RecreateBatchMailAndSend, "BATCH_MAIL_ID = 8").Rows[0];
+            Assert.Equal(3, oBatch["PROCESS_ID"]);
             Assert.StartsWith("Multiple tasks have been sent to you.", (string)oBatch["SUBJECT"]);
 
             // Reject: the mails are found through MAIL_IDS, as on submit.
             oDs = Input("INPUT_MAIN", new[] { "MAIL_IDS" }, 401, "9103,9104");
-            Assert.Equal(RC.Success, new cTimesheet(ref oTools).GetSchemaRejectTimesheet(ref oDs, ref sError));
-            Assert.Equal(RC.Success, new cTimesheet(ref oTools).RejectTimesheet(ref oDs, ref sError));
+            Assert.Equal(RC.Success, o.GetSchemaRejectTimesheet(ref oDs, ref sError));
+            Assert.Equal(RC.Success, o.RejectTimesheet(ref oDs, ref sError));
             Assert.Equal(2, MailOutbox.Find(f, MailOps.CreateMailAndSend, "MAIL_ID = 9103").Select("MAIL_ID IN (9103, 9104)").Length);
-            // With BATCH_MAIL_IDS the first row's batches go out first.
+            // With BATCH_MAIL_IDS the first row's batches go out first, then its mails.
             oDs = Input("INPUT_MAIN", new[] { "MAIL_IDS", "BATCH_MAIL_IDS" }, 401, "9105", "9106,9107");
-            Assert.Equal(RC.Success, new cTimesheet(ref oTools).RejectTimesheet(ref oDs, ref sError));
+            Assert.Equal(RC.Success, o.RejectTimesheet(ref oDs, ref sError));
             Assert.Equal(2, MailOutbox.Find(f, MailOps.RecreateBatchMailAndSend, "BATCH_MAIL_ID = 9107 AND PROCESS_ID = 2").Rows.Count);
+            Assert.NotNull(MailOutbox.Find(f, MailOps.CreateMailAndSend, "MAIL_ID = 9105 AND PROCESS_ID = 3"));
             Assert.Equal("", sError);
         }
 

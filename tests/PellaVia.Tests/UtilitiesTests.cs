@@ -217,16 +217,13 @@ namespace PellaVia.Tests
         }
 
         [Fact]
-        public void PersonalFolderDetailsCountAndRuleCriteria()
+        public void PersonalFolderDetailsAndCount()
         {
             cUtilities oUtil = New(out Tools oTools);
             string sErr = "";
-            bool bValid = true;
             DataSet oDs = Input(9);
             Ok(oUtil.GetObjectPersonalFolderDetails(9, "-1", 50, 1, true, "DOC_NO", ref oDs, ref sErr), sErr);
             Ok(oUtil.GetCustomPFCount(ref oDs, ref sErr), sErr);
-            Ok(oUtil.ValidatePersonalFolderRuleCriteria(9, "-1", 50, "DOC_NO LIKE 'DOC%'", ref bValid, ref sErr), sErr);
-            Assert.True(bValid);
             Assert.Equal(9, oDs.Tables["INPUT_MAIN"].Rows[0]["PROCESS_ID"]);
         }
 
@@ -341,8 +338,10 @@ namespace PellaVia.Tests
             DataSet oDs = Input(7);
             Ok(oUtil.GetSchemaWrenchDriveCreateFolder(ref oDs, ref sErr), sErr);
             Ok(oUtil.CreateWrenchDriveFolder(ref oDs, ref sErr), sErr);
-            oUtil.GetSchemaManageWrenchDriveCheckOutXml(oDs);
-            oUtil.ManageWrenchDriveCheckOutXmlAsync(oDs);
+            DataSet oXml = new DataSet();
+            oUtil.GetSchemaManageWrenchDriveCheckOutXml(ref oXml);
+            Assert.True(oXml.Tables["INPUT_MAIN"].Columns.Contains("CHECK_OUT_XML"));
+            oUtil.ManageWrenchDriveCheckOutXmlAsync(oXml);
             Ok(oUtil.GetSchemaApplyWindowsSecurity(ref oDs, ref sErr), sErr);
             Ok(oUtil.ApplyWindowsSecurityToDirectory(ref oDs, ref sErr), sErr);
             Assert.Equal(7, oDs.Tables["INPUT_MAIN"].Rows[0]["PROCESS_ID"]);

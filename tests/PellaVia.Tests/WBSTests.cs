@@ -112,8 +112,11 @@ namespace PellaVia.Tests
             DataSet oFilter = Input(11), oDs = null;
             string sError = null;
             Assert.Equal(RC.Success, o.GetSchemaWBSFilter(ref oFilter, ref sError));
-            // Byte forms: the stand-in packs the DataSet it was sent (the filter), the wrapper unpacks it.
+            // Byte forms: the stand-in packs the DataSet it was sent (the filter), the wrapper unpacks it;
+            // a null error text comes back empty.
+            sError = null;
             Assert.Equal(RC.Success, o.GetWBSDetails(1, new[] { " TASK_ID", "TASK_NAME ", "TASK_ID" }, false, ref oDs, ref sError, oFilter));
+            Assert.Equal("", sError);
             Assert.Equal(11, oDs.Tables["INPUT_MAIN"].Rows[0]["TASK_ID"]);
             oDs = null;
             Assert.Equal(RC.Success, o.GetTaskList(1, new[] { "TASK_ID" }, true, ref oDs, ref oFilter, ref sError));
@@ -128,6 +131,7 @@ namespace PellaVia.Tests
             // Nothing to unpack (no filter sent) or an empty task table counts as failure, though the service succeeded.
             Assert.Equal(RC.Failure, o.GetWBSDetails(1, null, false, ref oDs, ref sError));
             oFilter.Tables["INPUT_MAIN"].Clear();
+            sError = null;
             Assert.Equal(RC.Failure, o.GetTaskList(1, null, false, ref oDs, ref oFilter, ref sError));
         }
 

@@ -45,10 +45,11 @@ namespace PellaVia.Tests
             DataTable oMails = MailOutbox.Find(f, MailOps.PickForProcessing, "MAIL_ID = 9402");
             Assert.Equal(new[] { 1, 2, 3, 4 }, oMails.Select("", "PROCESS_ID").Select(r => (int)r["PROCESS_ID"]));
 
-            // A batch mail goes through the bulk pick.
+            // A batch mail goes through the bulk pick, then the row's mails through the pick, numbered on.
             oDs = Input(1, "9403", "9407");
             Assert.Equal(RC.Success, o.WFProcess(Op.SetDecision, ref oDs, ref sError));
             Assert.NotNull(MailOutbox.Find(f, MailOps.MailOpBulk_PickForProcessing, "BATCH_MAIL_ID = 9407 AND PROCESS_ID = 1"));
+            Assert.NotNull(MailOutbox.Find(f, MailOps.PickForProcessing, "MAIL_ID = 9403 AND PROCESS_ID = 2"));
             Assert.Equal(new string[] { null }, sError);
         }
 
