@@ -231,12 +231,14 @@ namespace PellaVia
                               break;
 
                          case "DCR":
+                         case "CR":
                          case "CHANGE REQUEST":
                          case "CHANGEREQUEST":
                               iObjectType = (int)NucleusEnumerators.Nucleus_Objects.ChangeRequest;
                               break;
 
                          case "DCN":
+                         case "CN":
                          case "CHANGE NOTE":
                          case "CHANGENOTE":
                               iObjectType = (int)NucleusEnumerators.Nucleus_Objects.ChangeNote;
