@@ -618,9 +618,10 @@ namespace PellaVia
                 }
 
                 // The configured chunk size is in thousands of bytes, not 1024-byte units. For
-                // example, FILE_CHUNK_SIZE 64 gives 64,000 bytes per PutFile call, and this
-                // replaces the initial default.
-                iChunkSizeMulti = iChunkSize * 1000;
+                // example, FILE_CHUNK_SIZE 64 gives 64,000 bytes per PutFile call, and a positive
+                // value replaces the initial default.
+                if (iChunkSize > 0)
+                    iChunkSizeMulti = iChunkSize * 1000;
 
                 oNucleusFileManager.Credentials = oTools.oCredentials;
                 oNucleusFileManager.Url = System.Text.RegularExpressions.Regex.Replace(sServerURL.ToString(), "WrenchENTService.asmx", "FileManager.asmx", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
@@ -1510,13 +1511,17 @@ namespace PellaVia
                     if (UploadFile_InChunks(sCopyFileBeforeTransfer, sServerTempPath, sServerURL, iFileChunkSize, ref rsErr, oWrker) <= 0)
                     {
                         // A "not well-formed XML" reply gets one more full chunked attempt from
-                        // the start. Other failures fall through without returning.
+                        // the start. Other failures return at once.
                         if (rsErr.Contains("Response is not well-formed XML"))
                         {
                             if (UploadFile_InChunks(sCopyFileBeforeTransfer, sServerTempPath, sServerURL, iFileChunkSize, ref rsErr, oWrker) <= 0)
                             {
                                 return -1;
                             }
+                        }
+                        else
+                        {
+                            return -1;
                         }
                     }
                 }
@@ -1539,6 +1544,7 @@ namespace PellaVia
             catch (Exception)
             {
                 rsErr = WMsg.MsgManager.GetMessage("M_6246");
+                return -1;
             }
             finally
             {
@@ -1668,6 +1674,10 @@ namespace PellaVia
                         }
                     }
                 }
+                else if (!bIsError)
+                {
+                    return -1;
+                }
 
                 if (File.Exists(sTargetFilePath))
                 {
@@ -1685,7 +1695,8 @@ namespace PellaVia
                     {
                         // The decrypted copy is written beside the download with a "Dcr_" prefix.
                         // Only after decryption returns 1 is the encrypted file replaced. When
-                        // decryption fails, the encrypted file is left at the target path.
+                        // decryption fails, the encrypted file is left at the target path and the
+                        // download fails.
                         string sTempDecFilePath = Path.GetDirectoryName(sTargetFilePath) + "\\Dcr_" + Path.GetFileName(sTargetFilePath);
                         if (FileDecrypt(sTargetFilePath, sTempDecFilePath, ref rsErr) == 1)
                         {
@@ -1693,6 +1704,10 @@ namespace PellaVia
                                 File.Delete(sTargetFilePath);
                             File.Copy(sTempDecFilePath, sTargetFilePath);
                             File.Delete(sTempDecFilePath);
+                        }
+                        else
+                        {
+                            return -1;
                         }
                     }
                 }
@@ -1795,6 +1810,7 @@ namespace PellaVia
             catch (Exception Ex)
             {
                 rsErr = WMsg.MsgManager.GetMessage("M_7324") + Ex.Message;
+                return -1;
             }
             finally
             {
@@ -1998,13 +2014,17 @@ namespace PellaVia
                     if (UploadFile_InChunks(sCopyFileBeforeTransfer, sReturnPath, sServerURL, iFileChunkSize, ref rsErr, oWrker) <= 0)
                     {
                         // A "not well-formed XML" reply gets one more full chunked attempt. Other
-                        // failures fall through without returning.
+                        // failures return at once.
                         if (rsErr.Contains("Response is not well-formed XML"))
                         {
                             if (UploadFile_InChunks(sCopyFileBeforeTransfer, sReturnPath, sServerURL, iFileChunkSize, ref rsErr, oWrker) <= 0)
                             {
                                 return -1;
                             }
+                        }
+                        else
+                        {
+                            return -1;
                         }
                     }
                 }
@@ -2030,6 +2050,7 @@ namespace PellaVia
             catch (Exception)
             {
                 rsErr = WMsg.MsgManager.GetMessage("M_6246");
+                return -1;
             }
             finally
             {
