@@ -696,7 +696,7 @@ namespace PellaVia
             // This empty DataSet is replaced by the returned DataSet on the accepted path and
             // discarded otherwise.
             System.Data.DataSet oDs = new DataSet();
-            if (e.Result == 1 || e.Result == 2)
+            if (e.Error == null && !e.Cancelled && (e.Result == 1 || e.Result == 2))
             {
                 oDs = e.roDsInput;
                 oTools.oWBS.FillWBSDetails(oDs);
