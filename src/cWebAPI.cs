@@ -121,6 +121,7 @@ namespace PellaVia
                             }
                         }
                     }
+                    throw;
                 }
                 else
                     throw;
