@@ -3194,7 +3194,7 @@ namespace PellaVia
         /// <summary>
         /// Builds a task-management request with one rule row and sends it with a single token and
         /// no relogin retry. When bUpdate is false it creates a child rule under oDr's rule. When
-        /// it is true it updates oDr's rule. oDr must provide RULE_ID and RULE_DESCRIPTION.
+        /// it is true it updates oDr's rule. oDr must provide TASK_ID, RULE_ID and RULE_DESCRIPTION.
         /// </summary>
         public Shared.NucleusEnumerators.ReturnCode_Nucleus UpdateEarnedPercentage( Boolean bUpdate, DataRow oDr, ref String rsError)
         {
@@ -3219,7 +3219,7 @@ namespace PellaVia
 
                 dr = oDsManageTask.Tables["INPUT_MAIN"].NewRow();
                 dr["PROCESS_ID"] = 1;
-                dr["TASK_ID"] = 1048891;
+                dr["TASK_ID"] = oDr["TASK_ID"];
                 oDsManageTask.Tables["INPUT_MAIN"].Rows.Add(dr);
 
                 if (!bUpdate)
@@ -3426,7 +3426,7 @@ namespace PellaVia
                 if (oDsInput.Tables["INPUT_MAIN"].Select("_PROCESS_STATUS_ = 1").Length == oDsInput.Tables["INPUT_MAIN"].Rows.Count)
                     eReturnValue = Shared.NucleusEnumerators.ReturnCode_Nucleus.Success;
                 else if (oDsInput.Tables["INPUT_MAIN"].Select("_PROCESS_STATUS_ = -1").Length == oDsInput.Tables["INPUT_MAIN"].Rows.Count)
-                    eReturnValue = Shared.NucleusEnumerators.ReturnCode_Nucleus.BothFailureAndSuccess;
+                    eReturnValue = Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
                 else if (oDsInput.Tables["INPUT_MAIN"].Select("_PROCESS_STATUS_ = 2").Length == oDsInput.Tables["INPUT_MAIN"].Rows.Count)
                     eReturnValue = Shared.NucleusEnumerators.ReturnCode_Nucleus.All_Objects_Locked;
                 else if (oDsInput.Tables["INPUT_MAIN"].Select("_PROCESS_STATUS_ = 1").Length != 0 && oDsInput.Tables["INPUT_MAIN"].Select("_PROCESS_STATUS_ <> 1").Length != 0)

@@ -227,9 +227,10 @@ namespace PellaVia.Tests
 
             // Earned value on rule 1 of task 11: a child rule, then the rule itself (ManageTask on the GetSchema_Task tables).
             var oRule = new DataTable("RULES");
+            oRule.Columns.Add("TASK_ID", typeof(int));
             oRule.Columns.Add("RULE_ID", typeof(int));
             oRule.Columns.Add("RULE_DESCRIPTION", typeof(string));
-            DataRow oDr = oRule.Rows.Add(1, "Pour");
+            DataRow oDr = oRule.Rows.Add(11, 1, "Pour");
             Assert.Equal(RC.Success, o.UpdateEarnedPercentage(false, oDr, ref sError));
             Assert.Equal(RC.Success, o.UpdateEarnedPercentage(true, oDr, ref sError));
             Assert.Equal("", sError);
