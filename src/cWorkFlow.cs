@@ -209,6 +209,7 @@ namespace PellaVia
                     string[] arrStr = null;
                     DataSet oDs = new DataSet();
                     DataRow oDR;
+                    int iMailStatus = -1;
                     int iNumberOfRows = 1;
                     int batchMailId = -1;
                     // Mail updates happen only when the input carries a MAIL_IDS column.
@@ -219,11 +220,11 @@ namespace PellaVia
                         if (oDsInput.Tables["INPUT_MAIN"].Columns.Contains("BATCH_MAIL_IDS") == false)
                         {
                             // Get empty schema dataset for Mail.
-                            iStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
-                            if (iStatus != 1 && sToken.Length == 0)
+                            iMailStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
+                            if (iMailStatus != 1 && sToken.Length == 0)
                             {
                                 if (oTools.Relogin(ref sToken) == 1)
-                                    iStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
+                                    iMailStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
                                 else
                                     return NucleusEnumerators.ReturnCode_Nucleus.Fail;
                             }
@@ -265,11 +266,11 @@ namespace PellaVia
                             eMailOperation = NucleusEnumerators.Mail.Operations.MailOpBulk_PickForProcessing;
                             iMailOperation = (int)eMailOperation;
                             // MailOpBulk_PickForProcessing
-                            iStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
-                            if (iStatus != 1 && sToken.Length == 0)
+                            iMailStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
+                            if (iMailStatus != 1 && sToken.Length == 0)
                             {
                                 if (oTools.Relogin(ref sToken) == 1)
-                                    iStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
+                                    iMailStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
                                 else
                                     return NucleusEnumerators.ReturnCode_Nucleus.Fail;
                             }
@@ -307,13 +308,13 @@ namespace PellaVia
                                         // used for the batch call. The numbering in iNumberOfRows
                                         // continues from there. For example, after two batch ids,
                                         // the first mail row gets PROCESS_ID 3.
-                                        iStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
+                                        iMailStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
                                         {
                                             for (iCtr = 0; iCtr < oDsInput.Tables["INPUT_MAIN"].Rows.Count; iCtr++)
                                             {
                                                 // MAIL_IDS is read from every row here, even though
                                                 // only row 0 was checked for being non-empty.
-                                                arrStr = oDsInput.Tables["INPUT_MAIN"].Rows[iCtr]["MAIL_IDS"].ToString().Split(",".ToCharArray());
+                                                arrStr = oDsInput.Tables["INPUT_MAIN"].Rows[iCtr]["MAIL_IDS"].ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                                                 foreach (string sMailId in arrStr)
                                                 {
                                                     oDR = oDs.Tables["INPUT_MAIN"].NewRow();
@@ -375,7 +376,7 @@ namespace PellaVia
             string sSubjectMessage = string.Empty;
             string mailReference = string.Empty;
 
-            if (e.Result == 1 || e.Result == 2)
+            if (e.Error == null && !e.Cancelled && (e.Result == 1 || e.Result == 2))
             {
                 // Only a Reassign raises a user notification. Other operations finish quietly
                 // apart from the mail updates.
@@ -453,7 +454,7 @@ namespace PellaVia
                         if (oDs != null && oDs.Tables.Count > 0 && oDsInput.Tables["INPUT_MAIN"].Rows.Count > 0)
                         {
                             // Include all the Bulk Mail IDs.
-                            string[] arrBatchMailIds = oDsInput.Tables["INPUT_MAIN"].Rows[iCtr]["BATCH_MAIL_IDS"].ToString().Split(",".ToCharArray());
+                            string[] arrBatchMailIds = oDsInput.Tables["INPUT_MAIN"].Rows[iCtr]["BATCH_MAIL_IDS"].ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                             // TryParse gives 0 for an empty string or for a list like "12,13".
                             // iBatchMailId is not used further in this handler.
                             int.TryParse(oDsInput.Tables["INPUT_MAIN"].Rows[0]["BATCH_MAIL_IDS"].ToString(), out iBatchMailId);
@@ -512,7 +513,7 @@ namespace PellaVia
 
                                     for (iCtr = 0; iCtr < oDsInput.Tables["INPUT_MAIN"].Rows.Count; iCtr++)
                                     {
-                                        arrMailIds = oDsInput.Tables["INPUT_MAIN"].Rows[iCtr]["MAIL_IDS"].ToString().Split(",".ToCharArray());
+                                        arrMailIds = oDsInput.Tables["INPUT_MAIN"].Rows[iCtr]["MAIL_IDS"].ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                                         foreach (string sMailId in arrMailIds)
                                         {
                                             DataRow oRow = dTemDs.Tables["INPUT_MAIN"].NewRow();
@@ -526,9 +527,14 @@ namespace PellaVia
                                     }
 
                                     // A snapshot of the per-mail request is written under the
-                                    // application folder, replacing any earlier file with the same
-                                    // name. The schema is included.
-                                    dTemDs.WriteXml(System.Windows.Forms.Application.StartupPath + "\\oDsInputData.xml", XmlWriteMode.WriteSchema);
+                                    // application folder when it is writable, replacing any earlier
+                                    // file with the same name. The schema is included.
+                                    try
+                                    {
+                                        dTemDs.WriteXml(System.Windows.Forms.Application.StartupPath + "\\oDsInputData.xml", XmlWriteMode.WriteSchema);
+                                    }
+                                    catch (IOException) { }
+                                    catch (UnauthorizedAccessException) { }
                                     // Unlike the other mail updates, this one runs synchronously,
                                     // so the completion handler waits for it.
                                     oNucleusMail.MailOperations(ref sToken, ref iMailOperation, ref dTemDs, ref arrStr);
