@@ -266,6 +266,9 @@ namespace PellaVia
             DataSet oDataSet = new DataSet();
             NucleusEnumerators.Document.SearchType eSearchType = NucleusEnumerators.Document.SearchType.NA;
 
+            if (e.Error != null || e.Cancelled)
+                return;
+
             // A result of -1 with an error message means no data bytes to unpack, so only the
             // message is shown and the empty DataSet is passed on.
             if (e.Result == -1 && e.rsError.Length > 0)

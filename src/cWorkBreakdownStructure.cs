@@ -230,7 +230,7 @@ namespace PellaVia
         {
             String sNotificationMessage = String.Empty;
 
-            if (e.Result == 1 || e.Result == 2)
+            if (e.Error == null && !e.Cancelled && (e.Result == 1 || e.Result == 2))
             {
                 if (e.UserState is string)
                     sNotificationMessage = (String)e.UserState;
@@ -2729,7 +2729,7 @@ namespace PellaVia
         {
             String sNotificationMessage = String.Empty;
             DataSet oDsWorkspace = new DataSet();
-            if (e.Result == 1 || e.Result == 2)
+            if (e.Error == null && !e.Cancelled && (e.Result == 1 || e.Result == 2))
             {
                 oDsWorkspace = e.oDsWorkspace;
                 oTools.oTaskWKSpace.FillTaskWorkSpace(oDsWorkspace);
