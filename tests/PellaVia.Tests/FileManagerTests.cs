@@ -93,6 +93,8 @@ namespace PellaVia.Tests
             DataSet oDs = new DataSet();
             string sServerTempPath = oFileManager.GetTempFilePath(ref sErr);
             Assert.Equal(1, oFileManager.GetDetailsForFileTransfer(1, 1, 1, -1, ref oDs, ref sErr));
+            // Without a chunk size the chunks keep their default size.
+            oDs.Tables["CONFIG_DET"].Rows[0]["FILE_CHUNK_SIZE"] = DBNull.Value;
             Assert.Equal(1, oFileManager.BulkUploadFile(sLocal, ref sFileURL, ref iEncrypted, ref oDs, ref sServerTempPath, ref sErr, 1));
             Assert.Equal(0, iEncrypted);
             Assert.Equal(bPlain, File.ReadAllBytes(ServerCopy(sFileURL)));
@@ -137,6 +139,8 @@ namespace PellaVia.Tests
 
             Assert.Equal(1, oFileManager.MoveFileToVault(sFileURL, 1, @"VAULT\1\doc.bin", ref sErr));
             Assert.Equal(bPlain, File.ReadAllBytes(Path.Combine(f.DataDir, "VAULT", "1", "doc.bin")));
+            // A file id without a FILE_INDEX row names no server to move it on.
+            Assert.Equal(-1, oFileManager.MoveFileToVault(sFileURL, 99, @"VAULT\1\none.bin", ref sErr));
 
             Assert.Equal(1, oFileManager.CopyFile(@"VAULT\1\doc.bin", @"VAULT\1\copy.bin", ref sErr));
             Assert.Equal(bPlain, File.ReadAllBytes(Path.Combine(f.DataDir, "VAULT", "1", "copy.bin")));

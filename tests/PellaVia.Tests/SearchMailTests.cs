@@ -121,6 +121,7 @@ namespace PellaVia.Tests
             Assert.Equal("DOC", CNucleusTools.GetObjectTypeCode(Nucleus_Objects.Document, Nucleus_Modules.DMM));
             Assert.Equal("Change Request", CNucleusTools.GetObjectTypeCode(Nucleus_Objects.ChangeRequest, Nucleus_Modules.MPM));
             Assert.Equal((int)Nucleus_Objects.ChangeRequest, CNucleusTools.GetObjectTypeCode("Change Request"));
+            Assert.Equal((int)Nucleus_Objects.ChangeNote, CNucleusTools.GetObjectTypeCode(CNucleusTools.GetObjectTypeCode(Nucleus_Objects.ChangeNote, Nucleus_Modules.PPM)));
             Assert.Equal((int)Nucleus_Objects.Transmittal, CNucleusTools.GetObjectTypeCode("trans"));
 
             Assert.Equal("Save failed", CNucleusTools.RemoveMessageTag(new[] { "<ID 12>Save failed", "<ID 40>Save failed", null }));

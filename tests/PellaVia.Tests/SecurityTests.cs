@@ -60,6 +60,9 @@ namespace PellaVia.Tests
                 oSecurity.CheckSecurityAsync(ref oDs);
                 Assert.True(oScreen.oFilled.WaitOne(30000));
             }
+            // A check that cannot reach the server leaves the screen as it was.
+            oTools.ServerURL = "http://127.0.0.1:1/Nucleus/Service.asmx";
+            new cSecurity(ref oTools).CheckSecurityAsync(ref oDs);
             Thread.Sleep(500);
             Assert.Equal(2, oScreen.iFills);
             Assert.Equal(101, oScreen.oDs.Tables["SECURITY"].Rows[0]["OBJECT_ID"]);

@@ -47,6 +47,7 @@ namespace PellaVia.Tests
 
             // A batch mail goes through the bulk pick, then the row's mails through the pick, numbered on.
             oDs = Input(1, "9403", "9407");
+            oDs.Tables["INPUT_MAIN"].Rows.Add(102, "", "9407");
             Assert.Equal(RC.Success, o.WFProcess(Op.SetDecision, ref oDs, ref sError));
             Assert.NotNull(MailOutbox.Find(f, MailOps.MailOpBulk_PickForProcessing, "BATCH_MAIL_ID = 9407 AND PROCESS_ID = 1"));
             Assert.NotNull(MailOutbox.Find(f, MailOps.PickForProcessing, "MAIL_ID = 9403 AND PROCESS_ID = 2"));
