@@ -376,8 +376,7 @@ namespace PellaVia
               return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failed;
           }
           // The mail step runs for any result other than Failed, so other non-success codes also
-          // queue mails. iReturn is then overwritten by the mail GetSchema calls. The value
-          // returned to the caller therefore reflects the last schema fetch, not the submit.
+          // queue mails. The value returned to the caller is the submit's.
           if (iReturn != (int)Shared.NucleusEnumerators.ReturnCode_Nucleus.Failed)
           {
             // iMailOperation is passed by ref to GetSchema, so it is reset from eMailOps before
@@ -397,17 +396,18 @@ namespace PellaVia
             // share a number within one submit. For example, batch row 1, then mails "4,5" give
             // PROCESS_ID 1, 2 and 3.
             int iProcessId = 1;
+            int iMailReturn = -1;
             int iBatchMailId = -1;
 
             // Mails are queued only when the submitted data has a MAIL_IDS column. Without it, the
             // submit result is returned unchanged and nothing is sent.
             if (roDsInput.Tables["SUBMIT_DTL"].Columns.Contains("MAIL_IDS"))
             {
-              iReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
-              if (iReturn != (int)Shared.NucleusEnumerators.ReturnCode_Nucleus.Success && sToken.Length == 0)
+              iMailReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
+              if (iMailReturn != (int)Shared.NucleusEnumerators.ReturnCode_Nucleus.Success && sToken.Length == 0)
               {
                 if (oTools.Relogin(ref sToken) == 1)
-                  iReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
+                  iMailReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
                 else
                   return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failed;
               }
@@ -419,11 +419,11 @@ namespace PellaVia
               {
                 eMailOps = Shared.NucleusEnumerators.Mail.Operations.RecreateBatchMailAndSend;
                 iMailOperation = (int)eMailOps;
-                iReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput2, ref arrError);
-                if (iReturn != (int)Shared.NucleusEnumerators.ReturnCode_Nucleus.Success && sToken.Length == 0)
+                iMailReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput2, ref arrError);
+                if (iMailReturn != (int)Shared.NucleusEnumerators.ReturnCode_Nucleus.Success && sToken.Length == 0)
                 {
                   if (oTools.Relogin(ref sToken) == 1)
-                    iReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput2, ref arrError);
+                    iMailReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput2, ref arrError);
                   else
                     return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failed;
                 }
@@ -560,6 +560,7 @@ namespace PellaVia
             System.Data.DataSet oDSInput = new DataSet();
             System.Data.DataRow row;
             int iProcessId = 1;
+            int iMailReturn = -1;
 
             // Reject mails depend on INPUT_MAIN having a MAIL_IDS column. Without BATCH_MAIL_IDS,
             // every row's comma-separated MAIL_IDS values are queued as single mails. With
@@ -568,11 +569,11 @@ namespace PellaVia
             {
               if (!roDsInput.Tables["INPUT_MAIN"].Columns.Contains("BATCH_MAIL_IDS"))
               {
-                iReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
-                if (iReturn != (int)Shared.NucleusEnumerators.ReturnCode_Nucleus.Success && sToken.Length == 0)
+                iMailReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
+                if (iMailReturn != (int)Shared.NucleusEnumerators.ReturnCode_Nucleus.Success && sToken.Length == 0)
                 {
                   if (oTools.Relogin(ref sToken) == 1)
-                    iReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
+                    iMailReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
                   else
                     return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failed;
                 }
@@ -606,11 +607,11 @@ namespace PellaVia
               {
                 eMailOps = Shared.NucleusEnumerators.Mail.Operations.RecreateBatchMailAndSend;
                 iMailOperation = (int)eMailOps;
-                iReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
-                if (iReturn != (int)Shared.NucleusEnumerators.ReturnCode_Nucleus.Success && sToken.Length == 0)
+                iMailReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
+                if (iMailReturn != (int)Shared.NucleusEnumerators.ReturnCode_Nucleus.Success && sToken.Length == 0)
                 {
                   if (oTools.Relogin(ref sToken) == 1)
-                    iReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
+                    iMailReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
                   else
                     return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failed;
                 }
@@ -650,7 +651,7 @@ namespace PellaVia
                       // The CreateMailAndSend schema is fetched into the same oDSInput that was
                       // just handed to the async batch send. This call has no relogin retry.
                       // iProcessId carries on from the batch rows rather than restarting at 1.
-                      iReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
+                      iMailReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
                       
                       sMailIDs = roDsInput.Tables["INPUT_MAIN"].Rows[0]["MAIL_IDS"].ToString().Split(",".ToCharArray());
                      
