@@ -89,7 +89,7 @@ namespace PellaVia
                     if (oTools.Relogin(ref sToken) == 1)
                         iRetCode = oNucleusTrans.GetSchema(ref sToken, (int)eTransOperationType, ref roDsInput, ref sTempMsg);
                     else
-                        return (Shared.NucleusEnumerators.ReturnCode_Nucleus)(-1);
+                        return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
                 }
             }
             finally
@@ -118,7 +118,7 @@ namespace PellaVia
                     if (oTools.Relogin(ref sToken) == 1)
                         iRetCode = oNucleusTrans.TransmittalOperations(ref sToken, ref iTransOperationType, ref roDsInput, ref sTempMsg);
                     else
-                        return (Shared.NucleusEnumerators.ReturnCode_Nucleus)(-1);
+                        return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
                 }
             }
             finally
@@ -138,7 +138,7 @@ namespace PellaVia
         /// </summary>
         public Shared.NucleusEnumerators.ReturnCode_Nucleus GetTransmittalDetails(int iTransID, List<Shared.NucleusEnumerators.Transmittal.TransmittalProperties> eTransProperties, ref DataSet roDsTransDetails, ref string rsError)
         {
-            Shared.NucleusEnumerators.ReturnCode_Nucleus retVal = (Shared.NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            Shared.NucleusEnumerators.ReturnCode_Nucleus retVal = Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
             string[] sTempMsg = new string[1];
 
             try
@@ -154,7 +154,7 @@ namespace PellaVia
                     if (oTools.Relogin(ref sToken) == 1)
                         retVal = (Shared.NucleusEnumerators.ReturnCode_Nucleus)oNucleusTrans.GetTransmittalDetails(ref sToken, iTransID, iTransProperties, ref roDsTransDetails, ref sTempMsg);
                     else
-                        return (Shared.NucleusEnumerators.ReturnCode_Nucleus)(-1);
+                        return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
                 }
             }
             catch (Exception ex)
@@ -189,7 +189,7 @@ namespace PellaVia
                     if (oTools.Relogin(ref sToken) == 1)
                         iRetCode = oNucleusTrans.GetSchemaUpdateCustomerWorkSpace(ref sToken, ref roDsInput, ref sTempMsg);
                     else
-                        return (Shared.NucleusEnumerators.ReturnCode_Nucleus)(-1);
+                        return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
                 }
             }
             finally
@@ -215,7 +215,7 @@ namespace PellaVia
                     if (oTools.Relogin(ref sToken) == 1)
                         iRetCode = oNucleusTrans.UpdateCustomerWorkSpace(ref sToken, ref roDsInput, ref sTempMsg);
                     else
-                        return (Shared.NucleusEnumerators.ReturnCode_Nucleus)(-1);
+                        return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
                 }
             }
             finally
@@ -247,7 +247,7 @@ namespace PellaVia
                     if (oTools.Relogin(ref sToken) == 1)
                         iRetCode = oNucleusTrans.ManageTransmittalQueue(ref sToken, iTaskId, iDocId, (int)eObjectType, ref sTempMsg);
                     else
-                        return (Shared.NucleusEnumerators.ReturnCode_Nucleus)(-1);
+                        return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
                 }
             }
             finally
@@ -276,7 +276,7 @@ namespace PellaVia
                     if (oTools.Relogin(ref sToken) == 1)
                         iRetCode = oNucleusTrans.GetSchemaAccessibleDocumentTransmittalList(ref sToken, ref roDsInput, ref sTempMsg);
                     else
-                        return (Shared.NucleusEnumerators.ReturnCode_Nucleus)(-1);
+                        return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
                 }
             }
             finally
@@ -293,7 +293,7 @@ namespace PellaVia
         /// </summary>
         public Shared.NucleusEnumerators.ReturnCode_Nucleus GetDocumentTransmittalList(ref DataSet roDsTransDetails, ref string rsError)
         {
-            Shared.NucleusEnumerators.ReturnCode_Nucleus retVal = (Shared.NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            Shared.NucleusEnumerators.ReturnCode_Nucleus retVal = Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
             string[] sTempMsg = new string[1];
 
             try
@@ -305,7 +305,7 @@ namespace PellaVia
                     if (oTools.Relogin(ref sToken) == 1)
                         retVal = (Shared.NucleusEnumerators.ReturnCode_Nucleus)oNucleusTrans.GetAccessibleDocumentTransmittalList(ref sToken, ref roDsTransDetails, ref sTempMsg);
                     else
-                        return (Shared.NucleusEnumerators.ReturnCode_Nucleus)(-1);
+                        return Shared.NucleusEnumerators.ReturnCode_Nucleus.Failure;
                 }
             }
             catch (Exception ex)

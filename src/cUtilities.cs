@@ -120,7 +120,7 @@ namespace PellaVia
         public NucleusEnumerators.ReturnCode_Nucleus CreateHelpDataSet(ref DataSet  oDsHelp,ref string rsErr)
         {
             // -1 means failure. 1 is returned only when the table was built and keyed.
-            NucleusEnumerators.ReturnCode_Nucleus eRetVal = (NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            NucleusEnumerators.ReturnCode_Nucleus eRetVal = NucleusEnumerators.ReturnCode_Nucleus.Failure;
             try
             {
                 // This assumes the dataset has no tables yet. The new table must become Tables[0],
@@ -136,7 +136,7 @@ namespace PellaVia
                 // not duplicate. A duplicate PROCESS_ID added directly throws a constraint
                 // exception.
                 oDsHelp.Tables[0].PrimaryKey = new DataColumn[] { oDsHelp.Tables[0].Columns["PROCESS_ID"] };
-                eRetVal = (NucleusEnumerators.ReturnCode_Nucleus)1;
+                eRetVal = NucleusEnumerators.ReturnCode_Nucleus.Success;
             }
             catch (Exception excp)
             {
@@ -345,7 +345,7 @@ namespace PellaVia
         /// </summary>
         public NucleusEnumerators.ReturnCode_Nucleus FilterInputData(ref DataSet oDsInput, ref DataSet oDsHelp, bool ShowOnlyFailedItems =false) 
         {
-            NucleusEnumerators.ReturnCode_Nucleus eRetVal = (NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            NucleusEnumerators.ReturnCode_Nucleus eRetVal = NucleusEnumerators.ReturnCode_Nucleus.Failure;
             DataSet oDsTempInput = new DataSet();
             DataRow[] oDr;
             DataTable oDtHelp = new DataTable();            
@@ -406,7 +406,7 @@ namespace PellaVia
                     oDsInput.AcceptChanges();
 
 
-                    eRetVal = (NucleusEnumerators.ReturnCode_Nucleus)1;
+                    eRetVal = NucleusEnumerators.ReturnCode_Nucleus.Success;
                 }
             }
             catch (Exception)
@@ -432,11 +432,11 @@ namespace PellaVia
             // This method returns -1 on the PROCESS_DETAILS path and on the pass-through path. It
             // returns 1 only after the INPUT_MAIN path finishes. Callers should rely on
             // bContinueProcess rather than the return value to decide whether to go on.
-            NucleusEnumerators.ReturnCode_Nucleus eRetVal = (NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            NucleusEnumerators.ReturnCode_Nucleus eRetVal = NucleusEnumerators.ReturnCode_Nucleus.Failure;
             DataSet oDsTempInput = new DataSet();
             DataRow[] oDr;
             DataTable oDtHelp = new DataTable();
-            NucleusEnumerators.ReturnCode_Nucleus eReturnCode = (NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            NucleusEnumerators.ReturnCode_Nucleus eReturnCode = NucleusEnumerators.ReturnCode_Nucleus.Failure;
             string sprocessDesc = string.Empty;
             int iShowContinue = 0;
             int iContinue = 0;
@@ -613,7 +613,7 @@ namespace PellaVia
                     }
                     oDsInput.AcceptChanges();
 
-                    eRetVal = (NucleusEnumerators.ReturnCode_Nucleus)1;
+                    eRetVal = NucleusEnumerators.ReturnCode_Nucleus.Success;
 
                     if (oDsHelp != null && oDsHelp.Tables.Count > 0 && oDsHelp.Tables[0].Rows.Count > 0)
                     {
@@ -1736,7 +1736,7 @@ namespace PellaVia
         /// <returns></returns>
         public NucleusEnumerators.ReturnCode_Nucleus GetBulkSendSubject(int iBatchMailId, ref string sSubject, ref string rsErr)
         {
-            NucleusEnumerators.ReturnCode_Nucleus enumReturn = (NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            NucleusEnumerators.ReturnCode_Nucleus enumReturn = NucleusEnumerators.ReturnCode_Nucleus.Failure;
             string[] saQueryString = null;
             // The three datasets hold, in order: the batch header, the names of the first three
             // objects, and the timesheet user calendar and week.
@@ -2621,7 +2621,7 @@ namespace PellaVia
         /// <returns></returns>
         public NucleusEnumerators.ReturnCode_Nucleus GetDueDate(ref DataSet roDsDateDetails, ref string rsError, bool bForward = true)
         {
-            NucleusEnumerators.ReturnCode_Nucleus iRetVal = (NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            NucleusEnumerators.ReturnCode_Nucleus iRetVal = NucleusEnumerators.ReturnCode_Nucleus.Failure;
             string[] saErr = new string[1];
             try
             {
@@ -2662,7 +2662,7 @@ namespace PellaVia
         /// <returns></returns>
         public NucleusEnumerators.ReturnCode_Nucleus GetCalendarDetailsOfTheDay(DateTime dCurDate, int iOrderID, ref DataSet roDsDayDetails, ref string rsError)
         {
-            NucleusEnumerators.ReturnCode_Nucleus iRetVal = (NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            NucleusEnumerators.ReturnCode_Nucleus iRetVal = NucleusEnumerators.ReturnCode_Nucleus.Failure;
             string[] saErr = new string[1];
             try
             {
@@ -2944,7 +2944,7 @@ namespace PellaVia
         /// <returns></returns>
         public NucleusEnumerators.ReturnCode_Nucleus ValidateManageLink(NucleusEnumerators.Utilities.LinkOperations eLinkOperation, ref DataSet oDsInput, ref string rsError)
         {
-            NucleusEnumerators.ReturnCode_Nucleus iRetVal = (NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            NucleusEnumerators.ReturnCode_Nucleus iRetVal = NucleusEnumerators.ReturnCode_Nucleus.Failure;
             string[] saErr = new string[1];
             try
             {
@@ -2983,7 +2983,7 @@ namespace PellaVia
         /// <returns></returns>
         public NucleusEnumerators.ReturnCode_Nucleus ManageLink(NucleusEnumerators.Utilities.LinkOperations eLinkOperation, ref DataSet oDsInput, ref string rsError)
         {
-            NucleusEnumerators.ReturnCode_Nucleus iRetVal = (NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            NucleusEnumerators.ReturnCode_Nucleus iRetVal = NucleusEnumerators.ReturnCode_Nucleus.Failure;
             string[] saErr = new string[1];
             try
             {
@@ -3128,7 +3128,7 @@ namespace PellaVia
         /// <returns></returns>
         public NucleusEnumerators.ReturnCode_Nucleus ManageCustomUIView(NucleusEnumerators.Utilities.CustomUIViewOperation eOperation, ref DataSet oDsInput, ref string rsError)
         {
-            NucleusEnumerators.ReturnCode_Nucleus iRetVal = (NucleusEnumerators.ReturnCode_Nucleus)(-1);
+            NucleusEnumerators.ReturnCode_Nucleus iRetVal = NucleusEnumerators.ReturnCode_Nucleus.Failure;
             string[] saErr = new string[1];
             try
             {
