@@ -180,7 +180,7 @@ namespace PellaVia
                 rsError = CNucleusTools.RemoveMessageTag(sMessageArray);
                 sMessageArray = null;
             }
-            return (ReturnCode_Nucleus)iResult;
+            return iResult;
         }
         public ReturnCode_Nucleus GetSubmittalWorkspace(string sLoginName, int iRowCount, string sFieldList, string sFilterCondition, ref DataSet oDsWorkspace, ref String sError)
         {

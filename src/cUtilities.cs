@@ -98,7 +98,7 @@ namespace PellaVia
                         System.Net.NetworkCredential proxyCredentials = new System.Net.NetworkCredential(oTools.ProxyUserName, oTools.ProxyPassword);
                         proxyObject.Credentials = proxyCredentials;
                     }
-                    oNucleusUtilities.Proxy = (System.Net.IWebProxy)proxyObject;
+                    oNucleusUtilities.Proxy = proxyObject;
                 }
             }
             catch (Exception exp)

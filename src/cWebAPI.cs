@@ -204,7 +204,7 @@ namespace PellaVia
                             {
                                 // Null cell values become DBNull, because a DataRow does not
                                 // accept a CLR null for typed columns.
-                                oDrNewRow[cells[l].FieldName] = cells[l].Value == null ? (object)DBNull.Value : cells[l].Value;
+                                oDrNewRow[cells[l].FieldName] = cells[l].Value == null ? DBNull.Value : cells[l].Value;
                             }
 
                             oDataTable.Rows.Add(oDrNewRow);

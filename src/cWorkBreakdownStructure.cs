@@ -102,11 +102,11 @@ namespace PellaVia
                     if (oTools.ProxyUserName.Trim().Length > 0 && oTools.ProxyPassword.Trim().Length > 0)
                     {
                         System.Net.NetworkCredential oNetCredential = new System.Net.NetworkCredential(oTools.ProxyUserName, oTools.ProxyPassword);
-                        oProxy.Credentials = (System.Net.ICredentials)oNetCredential;
+                        oProxy.Credentials = oNetCredential;
                     }
                     // The same proxy object is shared by both service proxies built here.
-                    oNucleusWBS.Proxy = (System.Net.IWebProxy)oProxy;
-                    oNucleusMail.Proxy = (System.Net.IWebProxy)oProxy;
+                    oNucleusWBS.Proxy = oProxy;
+                    oNucleusMail.Proxy = oProxy;
                 }
             }
             catch (Exception E)
@@ -3111,7 +3111,7 @@ namespace PellaVia
         /// </summary>
         private void ShowNotification(String sMessage)
         {
-            oTools.ShowNotification(sMessage, (DataSet)null);
+            oTools.ShowNotification(sMessage, null);
         }
 
 
