@@ -1386,7 +1386,7 @@ namespace PellaVia
 
             string sCopyFileBeforeTransfer = string.Empty;
             string sServerURL = string.Empty;
-            string sservertemppath = string.Empty;
+            string sServerTempFolder = string.Empty;
             string sServerTempPath = string.Empty;
             string[] vRet = null;
             int iFileChunkSize = 0;
@@ -1467,11 +1467,11 @@ namespace PellaVia
                 oNucleusFileManager.Url = Regex.Replace(sServerURL.ToString(), "WrenchENTService.asmx", "FileManager.asmx", RegexOptions.IgnoreCase);
                 try
                 {
-                    sservertemppath = oNucleusFileManager.GetTempFilePath(ref sToken, ref vRet);
+                    sServerTempFolder = oNucleusFileManager.GetTempFilePath(ref sToken, ref vRet);
                     if (sToken.Length == 0)
                     {
                         if (oTools.Relogin(ref sToken) == 1)
-                            sservertemppath = oNucleusFileManager.GetTempFilePath(ref sToken, ref vRet);
+                            sServerTempFolder = oNucleusFileManager.GetTempFilePath(ref sToken, ref vRet);
                         else
                             return -1;
                     }
@@ -1484,11 +1484,11 @@ namespace PellaVia
                         oNucleusFileManager.Credentials = oTools.oCredentials;
 
                         oNucleusFileManager.Url = Regex.Replace(sServerURL.ToString(), "WrenchENTService.asmx", "FileManager.asmx", RegexOptions.IgnoreCase);
-                        sservertemppath = oNucleusFileManager.GetTempFilePath(ref sToken, ref vRet);
+                        sServerTempFolder = oNucleusFileManager.GetTempFilePath(ref sToken, ref vRet);
                         if (sToken.Length == 0)
                         {
                             if (oTools.Relogin(ref sToken) == 1)
-                                sservertemppath = oNucleusFileManager.GetTempFilePath(ref sToken, ref vRet);
+                                sServerTempFolder = oNucleusFileManager.GetTempFilePath(ref sToken, ref vRet);
                             else
                                 return -1;
                         }
@@ -1497,7 +1497,7 @@ namespace PellaVia
 
                 // The server destination is the server temp folder plus the generated name, used
                 // by the chunked upload.
-                sServerTempPath = sservertemppath + "\\" + sFileName;
+                sServerTempPath = sServerTempFolder + "\\" + sFileName;
 
                 // TryParse leaves 0 when the column is empty or not a number. A transport of 0 is
                 // rejected below as unsupported.
@@ -1623,12 +1623,12 @@ namespace PellaVia
                 int.TryParse(oDsDet.Tables[2].Rows[0]["FILE_CHUNK_SIZE"].ToString(), out iFileChunkSize);
                 int.TryParse(oDsDet.Tables[0].Rows[0]["FILE_TRANSPORT"].ToString(), out iFileTransport);
 
-                bool bIsError = true;
+                bool bDownloaded = true;
                 if (iFileTransport == 1)
                 {
                     if (DownloadFile_InChunks(sSourceFileURL, sTargetFilePath, sServerURL, iFileChunkSize, ref rsErr, oWrker, iVaultType) <= 0)
                     {
-                        bIsError = false;
+                        bDownloaded = false;
                     }
                 }
                 else if (iFileTransport == 2 || iFileTransport == 3)
@@ -1636,7 +1636,7 @@ namespace PellaVia
 
                     if (DownloadFile_WebRequest(sSourceFileURL, sTargetFilePath, sServerURL, iFileChunkSize, ref rsErr, oWrker, iVaultType) <= 0)
                     {
-                        bIsError = false;
+                        bDownloaded = false;
                     }
 
                 }
@@ -1646,10 +1646,10 @@ namespace PellaVia
                     return -1;
                 }
 
-                // bIsError stays true when the first download call succeeds. It becomes false only
+                // bDownloaded stays true when the first download call succeeds. It becomes false only
                 // when that call fails. The second attempt is then made against the external logon
                 // server URL, which has its source in that server's TEMP folder.
-                if (!bIsError && oTools.sLogOnServerExternalURL.Length > 0)
+                if (!bDownloaded && oTools.sLogOnServerExternalURL.Length > 0)
                 {
                     sServerURL = oTools.sLogOnServerExternalURL;
                     // The service page name is swapped for a TEMP path under the same base,
@@ -1674,7 +1674,7 @@ namespace PellaVia
                         }
                     }
                 }
-                else if (!bIsError)
+                else if (!bDownloaded)
                 {
                     return -1;
                 }
