@@ -651,7 +651,7 @@ namespace PellaVia
                       // The CreateMailAndSend schema is fetched into the same oDSInput that was
                       // just handed to the async batch send. This call has no relogin retry.
                       // iProcessId carries on from the batch rows rather than restarting at 1.
-                      iMailReturn = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
+                      oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDSInput, ref arrError);
                       
                       sMailIDs = roDsInput.Tables["INPUT_MAIN"].Rows[0]["MAIL_IDS"].ToString().Split(",".ToCharArray());
                      

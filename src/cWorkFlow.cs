@@ -308,7 +308,7 @@ namespace PellaVia
                                         // used for the batch call. The numbering in iNumberOfRows
                                         // continues from there. For example, after two batch ids,
                                         // the first mail row gets PROCESS_ID 3.
-                                        iMailStatus = oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
+                                        oNucleusMail.GetSchema(ref sToken, ref iMailOperation, ref oDs, ref sError);
                                         {
                                             for (iCtr = 0; iCtr < oDsInput.Tables["INPUT_MAIN"].Rows.Count; iCtr++)
                                             {
