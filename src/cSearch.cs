@@ -266,8 +266,14 @@ namespace PellaVia
             DataSet oDataSet = new DataSet();
             NucleusEnumerators.Document.SearchType eSearchType = NucleusEnumerators.Document.SearchType.NA;
 
+            // A failed or cancelled call has no result to read. A failure is shown like a failed
+            // search: the empty DataSet with the error's text.
             if (e.Error != null || e.Cancelled)
+            {
+                if (e.Error != null)
+                    oTools.oDocSearch.ShowSearchResultsNuclues(oDataSet, e.Error.Message, eSearchType);
                 return;
+            }
 
             // A result of -1 with an error message means no data bytes to unpack, so only the
             // message is shown and the empty DataSet is passed on.

@@ -830,17 +830,22 @@ namespace PellaVia
                                             messageBody = oDsInput.Tables["INPUT_MAIL"].Rows[0]["MAIL_CONTENT"].ToString();
                                     }
 
-                                    // Update the Mails once Routin Mail gets sent.
-                                    if (batchMailId > 0)
+                                    // Update the Mails once Routin Mail gets sent: one row for each batch id in
+                                    // BATCH_MAIL_IDS, as the single-call handler does.
+                                    foreach (string sBatchMailId in oDsInput.Tables["INPUT_MAIN"].Rows[0]["BATCH_MAIL_IDS"].ToString().Split(','))
                                     {
-                                        DataRow oR = oDs.Tables["INPUT_MAIN"].NewRow();
-                                        oR["PROCESS_ID"] = 1;
-                                        oR["BATCH_MAIL_ID"] = batchMailId;
-                                        oR["SUBJECT"] = messageSubject;
-                                        oR["MESSAGE"] = messageBody;
-                                        oDs.Tables["INPUT_MAIN"].Rows.Add(oR);
-                                        oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, arrStr, new object());
+                                        if (int.TryParse(sBatchMailId, out batchMailId) && batchMailId > 0)
+                                        {
+                                            DataRow oR = oDs.Tables["INPUT_MAIN"].NewRow();
+                                            oR["PROCESS_ID"] = iNumberOfRows++;
+                                            oR["BATCH_MAIL_ID"] = batchMailId;
+                                            oR["SUBJECT"] = messageSubject;
+                                            oR["MESSAGE"] = messageBody;
+                                            oDs.Tables["INPUT_MAIN"].Rows.Add(oR);
+                                        }
                                     }
+                                    if (oDs.Tables["INPUT_MAIN"].Rows.Count > 0)
+                                        oNucleusMail.MailOperationsAsync(sToken, iMailOperation, oDs, arrStr, new object());
                                 }
 
                             }

@@ -61,6 +61,13 @@ namespace PellaVia.Tests
             Assert.Equal(Document.SearchType.AttachmentType, oScreen.eSearchType);
             Assert.Equal("ASSOCIATION_TYPE", oScreen.oDs.Tables["INPUT_CRITERIA_DETAILS"].Rows[0]["FIELD_NAME"]);
             Assert.Equal("", oScreen.sMessage);
+
+            // A search that cannot reach the server shows the error's text with no results.
+            oTools.ServerURL = "http://127.0.0.1:1/Nucleus/Service.asmx";
+            new cSearch(ref oTools).ObjectSearchAsync(ref oInput, ref oResults, Search.SearchableObject.Document, "", default(Search.SearchResultMode), ref sError);
+            Assert.True(oScreen.oShown.WaitOne(30000));
+            Assert.Empty(oScreen.oDs.Tables);
+            Assert.NotEqual("", oScreen.sMessage);
         }
 
         // Two internal and two external recipients, each pair the same recipient twice.

@@ -88,14 +88,15 @@ namespace PellaVia.Tests
             Assert.Equal("Reassigned to clerk.", sMessage);
             Assert.NotNull(MailOutbox.Find(f, MailOps.PickForProcessing, "MAIL_ID = 9411"));
 
-            // The bulk form answers -1 at once; when done it notifies, then picks the batch mail.
+            // The bulk form answers -1 at once; when done it notifies, then picks each batch mail.
             int iOperation = (int)Op.Reassign;
-            oDs = Input(12, "9412", "9417");
+            oDs = Input(12, "9412", "9417,9418");
             Assert.Equal(-1, o.WFProcessBulkAsync(ref iOperation, ref oDs, ref sError));
             Assert.True(oArrived.WaitOne(30000));
             Assert.Equal("Workflow started Successfully", sMessage);
             Assert.Equal(12, oDetails.Tables["INPUT_MAIN"].Rows.Count);
-            Assert.NotNull(MailOutbox.Find(f, MailOps.MailOpBulk_PickForProcessing, "BATCH_MAIL_ID = 9417 AND MESSAGE = ''"));
+            Assert.NotNull(MailOutbox.Find(f, MailOps.MailOpBulk_PickForProcessing, "BATCH_MAIL_ID = 9417 AND PROCESS_ID = 1 AND MESSAGE = ''"));
+            Assert.NotNull(MailOutbox.Find(f, MailOps.MailOpBulk_PickForProcessing, "BATCH_MAIL_ID = 9418 AND PROCESS_ID = 2"));
         }
 
         [Fact]
